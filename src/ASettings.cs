@@ -67,17 +67,17 @@ namespace AlvoVik {
                 AlvoVik.Properties.Settings.Default.btn2_name = textBox2.Text;
                 AlvoVik.Properties.Settings.Default.btn3_name = textBox3.Text;
                 AlvoVik.Properties.Settings.Default.Language = cmLang.SelectedIndex;
-                AlvoVik.Properties.Settings.Default.Save();
 
                 // RS485_start and RS485_end, like the six angles, are already written by data
                 // binding as the user edits. The swap keeps start <= end; start 40 and end 10
-                // become start 10 and end 40.
+                // become start 10 and end 40. Saving comes after it, so the swap is kept.
                 if (AlvoVik.Properties.Settings.Default.RS485_start >
                     AlvoVik.Properties.Settings.Default.RS485_end) {
                     var t = (int) AlvoVik.Properties.Settings.Default.RS485_end;
                     AlvoVik.Properties.Settings.Default.RS485_end = AlvoVik.Properties.Settings.Default.RS485_start;
                     AlvoVik.Properties.Settings.Default.RS485_start = t;
                 }
+                AlvoVik.Properties.Settings.Default.Save();
             } catch (System.Exception ex) {
                 // Settings assigned before the failing step stay in memory. The dialog still
                 // closes with OK because btn_OK carries that DialogResult.

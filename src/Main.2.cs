@@ -95,12 +95,12 @@ namespace AlvoVik
 
             // Monitor events are subscribed before the first port refresh below, so a connection
             // made during that refresh already reaches the handlers.
-            monitor.OnOpen += new SatMonitor_Opened(OnOpenHandler);
-            monitor.OnClose += new SatMonitor_Closed(OnCloseHandler);
+            monitor.OnOpen += new SatMonitor.SatMonitor_Opened(OnOpenHandler);
+            monitor.OnClose += new SatMonitor.SatMonitor_Closed(OnCloseHandler);
             // A port error is routed like a close so that automatic connection resumes.
-            monitor.OnPortError += new SatMonitor_Closed(OnPortError); //Catch com-port error and return to autoconnection
-            monitor.OnUpdate += new SatMonitor_ParamUpdated(OnUpdateHandler);
-            monitor.OnNewDevice += new Device_NewDevice(OnNewDevice);
+            monitor.OnPortError += new SatMonitor.SatMonitor_Closed(OnPortError); //Catch com-port error and return to autoconnection
+            monitor.OnUpdate += new SatMonitor.SatMonitor_ParamUpdated(OnUpdateHandler);
+            monitor.OnNewDevice += new SatMonitor.Device_NewDevice(OnNewDevice);
             monitor.OnStatusChange += Monitor_OnStatusChange;
 
             //Port List Refresher
@@ -225,8 +225,7 @@ namespace AlvoVik
             tt.SetToolTip(this.var76, "76");                          
             tt.SetToolTip(this.var77, "77");                          
             tt.SetToolTip(this.var78, "78");                           
-            // The checkbox is matched to parameter 79 even though it is not named by number.
-            tt.SetToolTip(this.cb_auto, "79");
+            tt.SetToolTip(this.var79, "79");
             tt.SetToolTip(this.var80, "80");                          
             tt.SetToolTip(this.var81, "81");                          
             tt.SetToolTip(this.var82, "82");                           
@@ -367,7 +366,7 @@ namespace AlvoVik
             tt.SetToolTip(this.cb_mb_hv, "196");
             tt.SetToolTip(this.var197, "197");
             tt.SetToolTip(this.var198, "198");
-            tt.SetToolTip(this.var198, "199");
+            tt.SetToolTip(this.var199, "199");
             tt.SetToolTip(this.var204, "204");
             tt.SetToolTip(this.var205, "205");
             tt.SetToolTip(this.var214, "214");
@@ -410,7 +409,7 @@ namespace AlvoVik
             tt.SetToolTip(this.var252, "252");                            
             tt.SetToolTip(this.var253, "253");                          
             tt.SetToolTip(this.var254, "254");                            
-            tt.SetToolTip(this.var155, "212");                            
+            tt.SetToolTip(this.var212, "212");                            
         }
 
         private void AutoZoneDstLoad()

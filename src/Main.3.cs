@@ -120,10 +120,8 @@ namespace AlvoVik
             cbFlag3.Text = res_man.GetString("fl_ab_async", cul);
             cbFlag4.Text = res_man.GetString("fl_btn_stuck", cul);
 
-            // The opt_8 test is not joined to the opt_7 test by else. Whenever opt_7 is set, the
-            // chain below always replaces its text.
             if (opt_7.Checked) cbFlag5.Text = res_man.GetString("opt_opt_ref_input", cul);
-            if (opt_8.Checked) cbFlag5.Text = res_man.GetString("opt_goto_wind_input", cul);
+            else if (opt_8.Checked) cbFlag5.Text = res_man.GetString("opt_goto_wind_input", cul);
             else if (opt_5.Checked) cbFlag5.Text = res_man.GetString("opt_top_ssnow_in", cul);
             else cbFlag5.Text = res_man.GetString("fl_b_end_swich_pressed_h", cul);
 
@@ -557,10 +555,10 @@ namespace AlvoVik
                qImpulsesB.Text="";
                qAngleB.Text="";
                
-               Par246.Text="";
-               Par247.Text="";
-               Par248.Text="";
-               Par249.Text="";
+               var246.Text="";
+               var247.Text="";
+               var248.Text="";
+               var249.Text="";
             }
             else
             {
@@ -568,10 +566,10 @@ namespace AlvoVik
                AuxQuadratureBox.Enabled = true;
                AuxTiltBox.Enabled = true;
 
-               qImpulsesA.Text=Par45.Text;
-               qAngleA.Text=Par44.Text;
-               qImpulsesB.Text=Par49.Text;
-               qAngleB.Text=Par48.Text;
+               qImpulsesA.Text=var45.Text;
+               qAngleA.Text=var44.Text;
+               qImpulsesB.Text=var49.Text;
+               qAngleB.Text=var48.Text;
             }
 
             if(!flipXCheckBox.Focused)
@@ -668,9 +666,9 @@ namespace AlvoVik
             if (master == 1)
             {
                 cbmaster.Checked = true;
-                Par220.Text = "";
+                var220.Text = "";
                 if (listLora.SelectedIndex < 0)
-                    Par226.Text = "";
+                    var226.Text = "";
             }
             else
             {
@@ -813,7 +811,7 @@ namespace AlvoVik
             if (!cb_lora_bw.Focused) cb_lora_bw.SelectedIndex = bw;
 
             // Int32.Parse throws if Par216 is not a whole number.
-            int f = Int32.Parse(Par216.Text);
+            int f = Int32.Parse(var216.Text);
             
             // The factor in Par216 starts at 7, so 7 selects the first data-rate item. This needs
             // the list from Reload_lora_datarate to already be filled.
@@ -905,7 +903,7 @@ namespace AlvoVik
                 // The label texts are recalculated on every pass, so only the last pass, after all
                 // eight option boxes are set, decides the final text.
                 if (opt_7.Checked) cbFlag5.Text = res_man.GetString("opt_opt_ref_input", cul);
-                if (opt_8.Checked) cbFlag5.Text = res_man.GetString("opt_goto_wind_input", cul);
+                else if (opt_8.Checked) cbFlag5.Text = res_man.GetString("opt_goto_wind_input", cul);
                 else if (opt_5.Checked) cbFlag5.Text = res_man.GetString("opt_top_ssnow_in", cul);
                 else cbFlag5.Text = res_man.GetString("fl_b_end_swich_pressed_h", cul);
 

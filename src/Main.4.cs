@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.IO;
 using System.IO.Ports;
-using UsbLibrary;
 using System.Reflection;
 using System.Globalization;
 
@@ -101,11 +100,10 @@ namespace AlvoVik
                         LST_M1 = Convert.ToDouble(SelectedDevice.GetParamByID(46).Value, CultureInfo.CreateSpecificCulture("en"));
                         LSB_M1 = Convert.ToDouble(SelectedDevice.GetParamByID(79).Value, CultureInfo.CreateSpecificCulture("en"));
 
-                        // This warns when the position is 1 or more away from either the bottom
-                        // limit (79) or the top limit (46). Example: pos 10, LSB 0, LST 10 gives
-                        // |0-10| = 10 >= 1, so it warns even though the position equals the top
-                        // limit.
-                        if ((Math.Abs(LSB_M1 - pos_M1) >= 1) || (Math.Abs(LST_M1 - pos_M1) >= 1))
+                        // This warns only when the position is 1 or more away from both the bottom
+                        // limit (79) and the top limit (46). Example: pos 10, LSB 0, LST 10 does not
+                        // warn, because the position equals the top limit.
+                        if ((Math.Abs(LSB_M1 - pos_M1) >= 1) && (Math.Abs(LST_M1 - pos_M1) >= 1))
                         {
                             mA_err.Text = res_man.GetString("fl_end_swich_pressed_w", cul);
                             inputError = true;
@@ -231,7 +229,7 @@ namespace AlvoVik
                         LST_M2 = Convert.ToDouble(SelectedDevice.GetParamByID(MAX_DM).Value, CultureInfo.CreateSpecificCulture("en"));
                         LSB_M2 = Convert.ToDouble(SelectedDevice.GetParamByID(105).Value, CultureInfo.CreateSpecificCulture("en"));
 
-                        if ((Math.Abs(LSB_M2 - pos_M2) >= 1) || (Math.Abs(LST_M2 - pos_M2) >= 1))
+                        if ((Math.Abs(LSB_M2 - pos_M2) >= 1) && (Math.Abs(LST_M2 - pos_M2) >= 1))
                         {
                             mB_err.Text = res_man.GetString("fl_end_swich_pressed_w", cul);
                             inputError = true;
@@ -267,8 +265,7 @@ namespace AlvoVik
                 mB_err.BackColor = Color.Orange;
             }
 
-            // This reads mA_err, not mB_err, so B's error state follows A's label text here.
-            if (mA_err.Text == res_man.GetString("fl_hall_short", cul))
+            if (mB_err.Text == res_man.GetString("fl_hall_short", cul))
             {
                 positionerError = true;
             }

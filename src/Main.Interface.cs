@@ -231,7 +231,6 @@ namespace AlvoVik
         /***********/
 
 
-        int rb_delay_access = 0;
         /***********/
         #region Devices Tab
         /***********/
@@ -367,11 +366,8 @@ namespace AlvoVik
                                     parent = byte.Parse(parts[1].Substring(1, parts[1].Length - 1));
                                 }
                                 if (parent == root) {
-                                    // Adds this node's ID to the byte-3-free value. res is not
-                                    // cleared inside this loop, so the next match adds its ID on
-                                    // top.
-                                    res += (uint)k * 0x1000000;
-                                    SelectedDevice.TXUpdateField(221, res.ToString());
+                                    // Puts this node's ID into the byte-3-free value.
+                                    SelectedDevice.TXUpdateField(221, (res + (uint)k * 0x1000000).ToString());
                                 }
                             }
                         }
@@ -790,15 +786,15 @@ namespace AlvoVik
                             }
                         } else {
                             // In software mode, values inside +-7200 ask first; values outside
-                            // that range are applied without a prompt.
+                            // that range are ignored.
                             if (value < 7200 && value > -7200) {
                                 string msg = res_man.GetString("btn_change", cul) + " " + res_man.GetString("adv_software_rtc_correction", cul) + " " + value + "?";
 
                                 if (!(MessageBox.Show(msg, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)) return;
-                            }
 
-                            value = value + Int32.Parse(var172.Text);
-                            SelectedDevice.TXUpdateField(172, value.ToString());
+                                value = value + Int32.Parse(var172.Text);
+                                SelectedDevice.TXUpdateField(172, value.ToString());
+                            }
                         }
                     }
                 }
@@ -990,5 +986,175 @@ namespace AlvoVik
             // The data rate choices depend on the new bandwidth code.
             Reload_lora_datarate(TXbw);
         }
+
+        /// <summary>
+        /// Field 227 takes the scan mode chosen in the scan box: 1 scans from the master, 0 does not.
+        /// </summary>
+        private void Btn_scan_Click(object sender, EventArgs e)
+        {
+            if (!OnlineAndSelected()) return;
+
+            SelectedDevice.TXUpdateField(227, scanMaster_rb.Checked ? "1" : "0");
+        }
+
+        private void Menu_locking_Click(object sender, EventArgs e)
+        {
+            if (!OnlineAndSelected()) return;
+
+            _locking.ShowLocking(SelectedDevice);
+        }
+
+        /// <summary>
+        /// Hides the licence countdown after an unlock was sent. "hide" makes the next field 240
+        /// leave it hidden once; the device's following reports decide again.
+        /// </summary>
+        public void HideLicenceCountdown()
+        {
+            label55.Visible = false;
+            label55.Text = "hide";
+        }
+
+        private void Cb_och_Click(object sender, EventArgs e)
+        {
+            Send_overcurrent_homing();
+        }
+
+        private void Tb_oc_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Return) return;
+
+            Send_overcurrent_homing();
+            e.SuppressKeyPress = true;
+        }
+
+        private void CmCOMPorts_DropDown(object sender, EventArgs e)
+        {
+            SuspendPortListRefresh();
+        }
+
+        private void CmCOMPorts_DropDownClosed(object sender, EventArgs e)
+        {
+            ResumePortListRefresh();
+        }
+
+        /// <summary>
+        /// The same row as LogToFileSpeed, tab-separated so a spreadsheet opens it; the header is
+        /// written when the file is created.
+        /// </summary>
+        private void LogToFileSpeedXls(float voltage, float current, float weight, string motor, float speed, float speedUnit)
+        {
+            bool header = !File.Exists(SPEED_PATH_XLS);
+            using (StreamWriter writer = new StreamWriter(SPEED_PATH_XLS, true))
+            {
+                if (header) writer.WriteLine("U[V]\tI[A]\tW[Kg]\tM-move\tS[/min]\tS[mm or \u00b0/s]");
+                writer.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0:0.##}\t{1:0.####}\t{2:0.##}\t{3}\t{4:0.#}\t{5:0.####}", voltage, current, weight, motor, speed, speedUnit));
+            }
+        }
+
+        /***********/
+        #region Test Tab
+        /***********/
+        int testStep = TEST_NONE;
+        float testTarget = 0;
+        float testLastPos = float.NaN;
+
+        /// <summary>
+        /// The button's Name doubles as its state, as with the connect button.
+        /// </summary>
+        private void Btn_test_start_Click(object sender, EventArgs e)
+        {
+            if (btn_test_start.Name == "btn_test_stop")
+            {
+                TestStop("log_test_stopped");
+                return;
+            }
+            if (!OnlineAndSelected()) return;
+
+            testType = cb_proc.SelectedIndex;
+            testStep = TEST_HOME1;
+            cyclesStop = 0;
+            testLastPos = float.NaN;
+            textBox_proc.Clear();
+            btn_test_start.Name = "btn_test_stop";
+            btn_test_start.Text = res_man.GetString("btn_test_stop", cul);
+            tmr_test.Enabled = true;
+        }
+
+        private void TestStop(string key)
+        {
+            tmr_test.Enabled = false;
+            testStep = TEST_NONE;
+            textBox_proc.AppendText(res_man.GetString(key, cul) + "\r\n");
+            btn_test_start.Name = "btn_test_start";
+            btn_test_start.Text = res_man.GetString("btn_test_start", cul);
+        }
+
+        /// <summary>
+        /// One tick of the test: home, out, home, out max, home, out to the end, each followed by
+        /// its _EXE step that waits until the axis arrives. Test type 1 drives axis B, others A.
+        /// </summary>
+        private void TestProcedure(object sender, EventArgs e)
+        {
+            if (!OnlineAndSelectedNoMessage())
+            {
+                TestStop("log_test_no_device");
+                return;
+            }
+            float pos = TestField(testType == 1 ? 49 : 45, 0);
+            posTest.Text = pos.ToString(CultureInfo.InvariantCulture);
+
+            switch (testStep)
+            {
+                case TEST_HOME1:
+                case TEST_HOME2:
+                case TEST_HOME3:
+                    TestGo(0);
+                    break;
+                case TEST_OUT1:
+                    TestGo(MAX_DM / 5);
+                    break;
+                case TEST_OUTMAX:
+                    TestGo(MAX_DM);
+                    break;
+                case TEST_OUTEND:
+                    // The axis top limit: field 46 for A, field 50 for B.
+                    TestGo(TestField(testType == 1 ? 50 : 46, MAX_DM));
+                    break;
+                default:
+                    if (Math.Abs(pos - testTarget) < 1)
+                    {
+                        textBox_proc.AppendText(res_man.GetString("log_test_reached", cul) + " " + pos.ToString(CultureInfo.InvariantCulture) + "\r\n");
+                        cyclesStop = 0;
+                        if (++testStep > TEST_OUTEND_EXE) TestStop("log_test_finished");
+                    }
+                    else if (pos == testLastPos)
+                    {
+                        if (++cyclesStop >= MAX_CYCLES_STOP) TestStop("log_test_no_progress");
+                    }
+                    else cyclesStop = 0;
+                    break;
+            }
+            testLastPos = pos;
+        }
+
+        private void TestGo(float target)
+        {
+            testTarget = target;
+            dstTest.Text = target.ToString(CultureInfo.InvariantCulture);
+            if (testType == 1) SelectedDevice.GoAngleB(target);
+            else SelectedDevice.GoAngleA(target);
+            textBox_proc.AppendText(res_man.GetString("log_test_go", cul) + " " + dstTest.Text + "\r\n");
+            testStep++;
+        }
+
+        private float TestField(int id, float fallback)
+        {
+            Param_Field p = SelectedDevice.GetParamByID(id);
+            float v;
+            if (p != null && float.TryParse(p.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out v)) return v;
+            return fallback;
+        }
+        #endregion
+        /***********/
     }
 }

@@ -39,6 +39,12 @@ namespace AlvoVik
 
         private int baudrate_val;
 
+        enum LID { ENGLISH, GERMAN, FRENCH, JAPANESE };  //! order of the language lists and of Settings.Language
+        int lang_current = -1;                          //! -1 so the first LanguageChange always runs
+        static readonly Color EDIT_COLOT = Color.LightYellow;       //! a box being edited
+        static readonly Color NORMAL_COLOR = SystemColors.Window;
+        int defStep = 0;                                //! TimeZoneSet call counter
+
         #region testing defines
 
         //Automatic testing procedures

@@ -303,7 +303,6 @@ namespace AlvoVik
                     BaudRate = cfg.Baudrate,
 
                     Handshake = System.IO.Ports.Handshake.None,
-                    DiscardNull = true,
                     ReadBufferSize = 1024 * 64,
                     WriteBufferSize = 1024 * 64,
 
@@ -312,6 +311,8 @@ namespace AlvoVik
                     Encoding = Encoding.GetEncoding("IBM437")
                 };
 
+                // Mono's SerialPort does not implement DiscardNull and throws on it.
+                try { port.DiscardNull = true; } catch (NotImplementedException) { }
                 SerialPortFixer.Execute(cfg.Port);
                 port.NewLine = "$";
                 port.Open();
@@ -422,7 +423,8 @@ namespace AlvoVik
                             rcnt = buffer.Length - bufcnt;
 
 
-                        bufcnt = bufcnt + port.Read(buffer, bufcnt, rcnt);
+                        // Mono blocks on a read of 0 bytes until ReadTimeout and then throws.
+                        if (rcnt > 0) bufcnt = bufcnt + port.Read(buffer, bufcnt, rcnt);
                         // An incomplete trailing field is moved to the front and completed by
                         // later reads.
                         ret = SplitFields(buffer, 0, bufcnt);
@@ -547,7 +549,7 @@ namespace AlvoVik
                                 }
 
 
-                                bufcnt = bufcnt + port.Read(buffer, bufcnt, rcnt);
+                                if (rcnt > 0) bufcnt = bufcnt + port.Read(buffer, bufcnt, rcnt);
                                 // A partial reply fails this check, and the loop keeps reading
                                 // until the CRC matches or the window ends.
                                 if (Modbus_crc(buffer, 0, bufcnt) == 0)

@@ -448,14 +448,17 @@ namespace AlvoVik
                             }
                         case Error_Signature:
                             tb_log.AppendText(strInvalidUpdate);
+                            sp.Close();
                             return (-1);
 
                         case Error_TopModule:
                             tb_log.AppendText(strTop);
+                            sp.Close();
                             return (-1);
 
                         default:
                             tb_log.AppendText("Error!");
+                            sp.Close();
                             return (-1);
                     }
                 }
