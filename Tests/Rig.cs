@@ -21,6 +21,8 @@ namespace AlvoVik.Tests
         public static DialogResult Answer = DialogResult.OK;
         static System.Windows.Forms.Timer boxTimer;
 
+        static Rig() { Call(Defaults, "Reset"); }   // no settings left from an earlier run
+
         public static string Root
         {
             get
@@ -57,6 +59,29 @@ namespace AlvoVik.Tests
             boxTimer.Start();
         }
 
+        /// <summary>Runs act once on the next modal dialog of type T, while its ShowDialog runs.</summary>
+        public static void OnModal<T>(Action<T> act) where T : Form
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Modal);
+                if (f == null) return;
+                t.Stop();
+                try { act(f); }
+                catch (Exception e) { modalError = e; f.Close(); }
+            };
+            t.Start();
+        }
+
+        static Exception modalError;
+
+        public static void SaveSettings() { Call(Defaults, "Save"); }
+
+        public static void ReloadSettings() { Call(Defaults, "Reload"); }
+
+        static object Defaults { get { return Get(typeof(Main).Assembly.GetType("AlvoVik.Properties.Settings"), "Default"); } }
+
         public static object Get(object o, string name)
         {
             Type t = o as Type ?? o.GetType();
@@ -78,7 +103,22 @@ namespace AlvoVik.Tests
             return m.Invoke(o, args);
         }
 
-        public static void Click(object o, string handler) { Call(o, handler, o, EventArgs.Empty); }
+        /// <summary>A device made from fields, selected in the window without a link.</summary>
+        public static SatMonitor.Device Select(Main m, params string[] fields)
+        {
+            var d = new SatMonitor.Device(1, Monitor(m));
+            for (int i = 0; i < fields.Length; i += 2) d.RXUpdateField(int.Parse(fields[i]), fields[i + 1]);
+            m.GetType().GetField("SelectedDevice", Any).SetValue(m, d);
+            return d;
+        }
+
+        /// <summary>Calls a Click handler; an assertion failed inside a dialog it opened is raised here.</summary>
+        public static void Click(object o, string handler)
+        {
+            modalError = null;
+            Call(o, handler, o, EventArgs.Empty);
+            if (modalError != null) throw modalError;
+        }
 
         public static void Enter(object main, string box, string text)
         {
@@ -90,7 +130,7 @@ namespace AlvoVik.Tests
         /// <summary>The program's user settings (Properties.Settings.Default).</summary>
         public static object Setting(string name, object value = null)
         {
-            object d = Get(typeof(Main).Assembly.GetType("AlvoVik.Properties.Settings"), "Default");
+            object d = Defaults;
             PropertyInfo p = d.GetType().GetProperty(name);
             if (value != null) p.SetValue(d, value, null);
             return p.GetValue(d, null);
@@ -126,6 +166,17 @@ namespace AlvoVik.Tests
             Connect(m, d.Link);
             Assert.IsTrue(Pump(() => Tree(m).Nodes.Count >= n && Get(m, "SelectedDevice") != null, 15000), "devices found");
         }
+    }
+
+    /// <summary>The firmware server stand-in: python3's http server on stubs/fwserver, port 8765.</summary>
+    class FwServer : IDisposable
+    {
+        readonly Process p = Process.Start(new ProcessStartInfo("python3", "-m http.server 8765 --bind 127.0.0.1 --directory " + Path.Combine(Rig.Root, "stubs/fwserver"))
+        { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
+
+        public FwServer() { Thread.Sleep(800); }
+
+        public void Dispose() { try { p.Kill(); p.WaitForExit(2000); } catch { } }
     }
 
     /// <summary>The device stand-in (stubs/device.py) on a pseudo-terminal, with what it prints.</summary>
