@@ -5,7 +5,7 @@ using NUnit.Framework;
 
 namespace AlvoVik.Tests
 {
-    [TestFixture, RequiresSTA]
+    [TestFixture]
     public class ConnectionTests
     {
         [Test]

@@ -7,7 +7,7 @@ using NUnit.Framework;
 namespace AlvoVik.Tests
 {
     /// <summary>Jobs run from their handlers against the device stand-in, as a user would.</summary>
-    [TestFixture, RequiresSTA]
+    [TestFixture]
     public class JobTests
     {
         Dev d;

@@ -6,7 +6,7 @@ using NUnit.Framework;
 
 namespace AlvoVik.Tests
 {
-    [TestFixture, RequiresSTA]
+    [TestFixture]
     public class MainWindowTests
     {
         [Test]

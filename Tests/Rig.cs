@@ -164,7 +164,8 @@ namespace AlvoVik.Tests
         public static void ConnectAndSelect(Main m, Dev d, int n)
         {
             Connect(m, d.Link);
-            Assert.IsTrue(Pump(() => Tree(m).Nodes.Count >= n && Get(m, "SelectedDevice") != null, 15000), "devices found");
+            Assert.IsTrue(Pump(() => Tree(m).Nodes.Count >= n && Get(m, "SelectedDevice") != null, 15000),
+                "devices found: " + Tree(m).Nodes.Count + " " + Get<ToolStripLabel>(m, "conn_status").Text + " " + string.Join(";", Boxes));
         }
     }
 

@@ -4,7 +4,7 @@ using NUnit.Framework;
 namespace AlvoVik.Tests
 {
     /// <summary>The decoders and senders whose slips were mended.</summary>
-    [TestFixture, RequiresSTA]
+    [TestFixture]
     public class SlipTests
     {
         [Test]

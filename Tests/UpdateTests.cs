@@ -6,7 +6,7 @@ using NUnit.Framework;
 namespace AlvoVik.Tests
 {
     /// <summary>The firmware banner and the update dialog, against the device and server stand-ins.</summary>
-    [TestFixture, RequiresSTA]
+    [TestFixture]
     public class UpdateTests
     {
         [Test]
