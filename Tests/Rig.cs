@@ -74,6 +74,21 @@ namespace AlvoVik.Tests
             t.Start();
         }
 
+        /// <summary>Types path into the next showing of the file dialog and presses its OK button.</summary>
+        public static void OnFileDialog(FileDialog dlg, string path)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                Form f = Get(dlg, "form") as Form;
+                if (f == null || !f.Visible) return;
+                t.Stop();
+                Get<ComboBox>(dlg, "fileNameComboBox").Text = path;
+                Get<Button>(dlg, "openSaveButton").PerformClick();
+            };
+            t.Start();
+        }
+
         static Exception modalError;
 
         public static void SaveSettings() { Call(Defaults, "Save"); }

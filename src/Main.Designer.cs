@@ -3793,7 +3793,7 @@ namespace AlvoVik
             // 
             this.var179.Location = new System.Drawing.Point(162, 188);
             this.var179.Name = "var179";
-            this.var179.Size = new System.Drawing.Size(110, 20);
+            this.var179.Size = new System.Drawing.Size(150, 20);
             this.var179.TextChanged += new System.EventHandler(this.LastSyncChanged);
             // 
             // lb_last_sync
@@ -4402,9 +4402,13 @@ namespace AlvoVik
             // 
             // groupBox3
             // 
+            this.groupBox3.Controls.Add(this.label14);
+            this.groupBox3.Controls.Add(this.label15);
             this.groupBox3.Controls.Add(this.cbmaster);
             this.groupBox3.Controls.Add(this.btn_ms);
+            this.groupBox3.Controls.Add(this.label16);
             this.groupBox3.Controls.Add(this.btn_bind);
+            this.groupBox3.Controls.Add(this.label17);
             this.groupBox3.Controls.Add(this.cb_keepch);
             this.groupBox3.Controls.Add(this.lb_lora_id);
             this.groupBox3.Controls.Add(this.var226);
@@ -4412,173 +4416,169 @@ namespace AlvoVik
             this.groupBox3.Controls.Add(this.var228);
             this.groupBox3.Controls.Add(this.lb_rssi);
             this.groupBox3.Controls.Add(this.var220);
+            this.groupBox3.Controls.Add(this.label20);
             this.groupBox3.Controls.Add(this.var241);
             this.groupBox3.Controls.Add(this.lb_lora_ids);
+            this.groupBox3.Controls.Add(this.label18);
             this.groupBox3.Controls.Add(this.listLora);
             this.groupBox3.Controls.Add(this.lb_rorder);
             this.groupBox3.Controls.Add(this.tb_routing_order);
             this.groupBox3.Controls.Add(this.lb_plora);
             this.groupBox3.Controls.Add(this.tb_parent_route);
+            this.groupBox3.Controls.Add(this.label19);
             this.groupBox3.Controls.Add(this.btn_reset_routes);
             this.groupBox3.Controls.Add(this.btn_reset_doubled);
+            this.groupBox3.Controls.Add(this.label21);
             this.groupBox3.Controls.Add(this.lb_lora_rs485br);
             this.groupBox3.Controls.Add(this.cb_lora_rs485br);
             this.groupBox3.Controls.Add(this.checkBox1);
-            this.groupBox3.Controls.Add(this.label21);
-            this.groupBox3.Controls.Add(this.label19);
-            this.groupBox3.Controls.Add(this.label17);
-            this.groupBox3.Controls.Add(this.label20);
-            this.groupBox3.Controls.Add(this.label18);
-            this.groupBox3.Controls.Add(this.label16);
-            this.groupBox3.Controls.Add(this.label15);
-            this.groupBox3.Controls.Add(this.label14);
             this.groupBox3.Location = new System.Drawing.Point(484, 6);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(470, 654);
+            this.groupBox3.Size = new System.Drawing.Size(470, 586);
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(8, 456);
+            this.label21.Location = new System.Drawing.Point(8, 505);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(150, 20);
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(8, 480);
+            this.label19.Location = new System.Drawing.Point(8, 476);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(150, 20);
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(8, 504);
+            this.label17.Location = new System.Drawing.Point(8, 128);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(150, 20);
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(8, 528);
+            this.label20.Location = new System.Drawing.Point(8, 226);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(150, 20);
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(8, 552);
+            this.label18.Location = new System.Drawing.Point(8, 274);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(150, 20);
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(8, 576);
+            this.label16.Location = new System.Drawing.Point(8, 99);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(150, 20);
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(8, 600);
+            this.label15.Location = new System.Drawing.Point(8, 44);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(150, 20);
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(8, 624);
+            this.label14.Location = new System.Drawing.Point(8, 20);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(150, 20);
             // 
             // btn_ms
             // 
-            this.btn_ms.Location = new System.Drawing.Point(227, 20);
+            this.btn_ms.Location = new System.Drawing.Point(8, 70);
             this.btn_ms.Name = "btn_ms";
             this.btn_ms.Size = new System.Drawing.Size(130, 25);
             // 
             // cbmaster
             // 
-            this.cbmaster.Location = new System.Drawing.Point(8, 20);
+            this.cbmaster.Location = new System.Drawing.Point(162, 44);
             this.cbmaster.Name = "cbmaster";
             this.cbmaster.Size = new System.Drawing.Size(215, 22);
             // 
             // btn_bind
             // 
-            this.btn_bind.Location = new System.Drawing.Point(8, 49);
+            this.btn_bind.Location = new System.Drawing.Point(162, 99);
             this.btn_bind.Name = "btn_bind";
             this.btn_bind.Size = new System.Drawing.Size(130, 25);
             // 
             // var220
             // 
-            this.var220.Location = new System.Drawing.Point(60, 126);
+            this.var220.Location = new System.Drawing.Point(60, 202);
             this.var220.Name = "var220";
             this.var220.Size = new System.Drawing.Size(110, 20);
             // 
             // lb_rssi
             // 
-            this.lb_rssi.Location = new System.Drawing.Point(8, 126);
+            this.lb_rssi.Location = new System.Drawing.Point(8, 202);
             this.lb_rssi.Name = "lb_rssi";
             this.lb_rssi.Size = new System.Drawing.Size(48, 20);
             // 
             // cb_keepch
             // 
-            this.cb_keepch.Location = new System.Drawing.Point(142, 49);
+            this.cb_keepch.Location = new System.Drawing.Point(162, 128);
             this.cb_keepch.Name = "cb_keepch";
             this.cb_keepch.Size = new System.Drawing.Size(215, 22);
             // 
             // lb_lora_ids
             // 
-            this.lb_lora_ids.Location = new System.Drawing.Point(8, 174);
+            this.lb_lora_ids.Location = new System.Drawing.Point(8, 250);
             this.lb_lora_ids.Name = "lb_lora_ids";
             this.lb_lora_ids.Size = new System.Drawing.Size(150, 20);
             // 
             // listLora
             // 
-            this.listLora.Location = new System.Drawing.Point(162, 174);
+            this.listLora.Location = new System.Drawing.Point(162, 274);
             this.listLora.Name = "listLora";
             this.listLora.Size = new System.Drawing.Size(200, 150);
             // 
             // btn_reset_routes
             // 
-            this.btn_reset_routes.Location = new System.Drawing.Point(8, 376);
+            this.btn_reset_routes.Location = new System.Drawing.Point(162, 476);
             this.btn_reset_routes.Name = "btn_reset_routes";
             this.btn_reset_routes.Size = new System.Drawing.Size(130, 25);
             // 
             // var226
             // 
-            this.var226.Location = new System.Drawing.Point(162, 78);
+            this.var226.Location = new System.Drawing.Point(162, 154);
             this.var226.Name = "var226";
             this.var226.Size = new System.Drawing.Size(80, 20);
             this.var226.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Var_KeyDown);
             // 
             // lb_lora_id
             // 
-            this.lb_lora_id.Location = new System.Drawing.Point(8, 78);
+            this.lb_lora_id.Location = new System.Drawing.Point(8, 154);
             this.lb_lora_id.Name = "lb_lora_id";
             this.lb_lora_id.Size = new System.Drawing.Size(150, 20);
             // 
             // var228
             // 
-            this.var228.Location = new System.Drawing.Point(162, 102);
+            this.var228.Location = new System.Drawing.Point(162, 178);
             this.var228.Name = "var228";
             this.var228.Size = new System.Drawing.Size(80, 20);
             this.var228.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Var_KeyDown);
             // 
             // lb_sn
             // 
-            this.lb_sn.Location = new System.Drawing.Point(8, 102);
+            this.lb_sn.Location = new System.Drawing.Point(8, 178);
             this.lb_sn.Name = "lb_sn";
             this.lb_sn.Size = new System.Drawing.Size(150, 20);
             // 
             // var241
             // 
-            this.var241.Location = new System.Drawing.Point(8, 150);
+            this.var241.Location = new System.Drawing.Point(162, 226);
             this.var241.Name = "var241";
             this.var241.Size = new System.Drawing.Size(110, 20);
             // 
             // btn_reset_doubled
             // 
-            this.btn_reset_doubled.Location = new System.Drawing.Point(142, 376);
+            this.btn_reset_doubled.Location = new System.Drawing.Point(296, 476);
             this.btn_reset_doubled.Name = "btn_reset_doubled";
             this.btn_reset_doubled.Size = new System.Drawing.Size(130, 25);
             // 
             // tb_routing_order
             // 
-            this.tb_routing_order.Location = new System.Drawing.Point(162, 328);
+            this.tb_routing_order.Location = new System.Drawing.Point(162, 428);
             this.tb_routing_order.Name = "tb_routing_order";
             this.tb_routing_order.Size = new System.Drawing.Size(80, 20);
             this.tb_routing_order.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Routing_keyUp);
@@ -4586,7 +4586,7 @@ namespace AlvoVik
             // 
             // tb_parent_route
             // 
-            this.tb_parent_route.Location = new System.Drawing.Point(162, 352);
+            this.tb_parent_route.Location = new System.Drawing.Point(162, 452);
             this.tb_parent_route.Name = "tb_parent_route";
             this.tb_parent_route.Size = new System.Drawing.Size(80, 20);
             this.tb_parent_route.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Routing_keyUp);
@@ -4594,19 +4594,19 @@ namespace AlvoVik
             // 
             // lb_rorder
             // 
-            this.lb_rorder.Location = new System.Drawing.Point(8, 328);
+            this.lb_rorder.Location = new System.Drawing.Point(8, 428);
             this.lb_rorder.Name = "lb_rorder";
             this.lb_rorder.Size = new System.Drawing.Size(150, 20);
             // 
             // lb_plora
             // 
-            this.lb_plora.Location = new System.Drawing.Point(8, 352);
+            this.lb_plora.Location = new System.Drawing.Point(8, 452);
             this.lb_plora.Name = "lb_plora";
             this.lb_plora.Size = new System.Drawing.Size(150, 20);
             // 
             // cb_lora_rs485br
             // 
-            this.cb_lora_rs485br.Location = new System.Drawing.Point(162, 405);
+            this.cb_lora_rs485br.Location = new System.Drawing.Point(162, 529);
             this.cb_lora_rs485br.Name = "cb_lora_rs485br";
             this.cb_lora_rs485br.Size = new System.Drawing.Size(130, 21);
             this.cb_lora_rs485br.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -4614,7 +4614,7 @@ namespace AlvoVik
             // 
             // lb_lora_rs485br
             // 
-            this.lb_lora_rs485br.Location = new System.Drawing.Point(8, 405);
+            this.lb_lora_rs485br.Location = new System.Drawing.Point(8, 529);
             this.lb_lora_rs485br.Name = "lb_lora_rs485br";
             this.lb_lora_rs485br.Size = new System.Drawing.Size(150, 20);
             // 
@@ -5252,7 +5252,7 @@ namespace AlvoVik
             // 
             // checkBox1
             // 
-            this.checkBox1.Location = new System.Drawing.Point(8, 430);
+            this.checkBox1.Location = new System.Drawing.Point(8, 554);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(215, 22);
             // 

@@ -18,6 +18,7 @@ namespace AlvoVik
         private SatMonitor _mon;
         private SatMonitor.Device _dev;    // null while no move is active
         private MOVE_DIR _dir;
+        private float _sent;               // last destination sent, not repeated while the position stands
         private Timer _tmr = new Timer();
 
         public ManualMove(SatMonitor monitor)
@@ -31,6 +32,7 @@ namespace AlvoVik
         {
             _dev = dev;
             _dir = dir;
+            _sent = float.NaN;
             Tmr_Tick(null, EventArgs.Empty);    // first step at once
             _tmr.Start();
         }
@@ -45,7 +47,8 @@ namespace AlvoVik
                 dev.StopMotors();
         }
 
-        // Nothing is sent while earlier commands are queued or the position is unknown.
+        // Nothing is sent while earlier commands are queued, the position is unknown or has not
+        // changed since the last destination was sent.
         private void Tmr_Tick(object sender, EventArgs e)
         {
             if (_dev == null || !_mon.Opened || _mon.CommandsPending != 0) return;
@@ -54,6 +57,8 @@ namespace AlvoVik
             float pos;
             if (pf == null || !float.TryParse(pf.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out pos)) return;
             float target = (_dir == MOVE_DIR.MOVE_UP || _dir == MOVE_DIR.MOVE_RIGHT) ? pos + STEP : pos - STEP;
+            if (target == _sent) return;
+            _sent = target;
             if (axisB)
                 _dev.GoAngleB(target);
             else
