@@ -109,5 +109,28 @@ namespace AlvoVik.Tests
             }
             finally { File.Delete("logo.png"); }
         }
+
+        [Test]
+        public void MotorSpeedAveragesAreLoggedToBothFiles()
+        {
+            File.Delete("speed.txt"); File.Delete("speed.xls");
+            try
+            {
+                using (Main m = Rig.NewMain())
+                {
+                    foreach (var f in new[] { "var39=24", "var47=1.5", "var78=100", "var45=0", "var49=0", "tb_speed_weight=12.345" })
+                        Rig.Get<Control>(m, f.Split('=')[0]).Text = f.Split('=')[1];
+                    Rig.Call(m, "MotorSpeedAverage", 10f);
+                    Rig.Get<TextBox>(m, "var45").Text = "1";
+                    Rig.Call(m, "MotorSpeedAverage", 10f);
+                    Assert.AreEqual("10", Rig.Get<TextBox>(m, "var204_avg_out").Text);
+                    Rig.Call(m, "MotorSpeedAverage", 0f);
+                }
+                string row = "24\t0\t12.35\tMA-out\t10\t0.0067";
+                Assert.AreEqual(row, File.ReadAllLines("speed.txt")[1]);
+                Assert.AreEqual(new[] { "U[V]\tI[A]\tW[Kg]\tM-move\tS[/min]\tS[mm or \u00b0/s]", row }, File.ReadAllLines("speed.xls"));
+            }
+            finally { File.Delete("speed.txt"); File.Delete("speed.xls"); }
+        }
     }
 }
