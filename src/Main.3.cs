@@ -542,8 +542,8 @@ namespace AlvoVik
             }
 
             // Unlike the other boxes, the aux sensor state is not guarded by focus. The quadrature
-            // and tilt fields are cleared when it is off, and copied from Par45, Par44, Par49 and
-            // Par48 when it is on.
+            // and tilt fields are cleared when it is off, and copied from var45, var44, var49 and
+            // var48 when it is on.
             if((value & 0x00100000) == 0)
             {
                useAuxSensorCheckBox.Checked = false;
@@ -662,7 +662,7 @@ namespace AlvoVik
 
         private void Update_master(int master)
         {
-            // In master mode Par226 is cleared only when no LoRa entry is selected.
+            // In master mode var226 is cleared only when no LoRa entry is selected.
             if (master == 1)
             {
                 cbmaster.Checked = true;
@@ -810,10 +810,10 @@ namespace AlvoVik
             int bw = 9 - value;
             if (!cb_lora_bw.Focused) cb_lora_bw.SelectedIndex = bw;
 
-            // Int32.Parse throws if Par216 is not a whole number.
+            // Int32.Parse throws if var216 is not a whole number.
             int f = Int32.Parse(var216.Text);
             
-            // The factor in Par216 starts at 7, so 7 selects the first data-rate item. This needs
+            // The factor in var216 starts at 7, so 7 selects the first data-rate item. This needs
             // the list from Reload_lora_datarate to already be filled.
             int dr = f - 7;
             if (!cb_lora_datarate.Focused) cb_lora_datarate.SelectedIndex = dr;
