@@ -1,7 +1,7 @@
 // Over-the-air firmware update of a LoRa device through the converter on a serial port.
 //
-// Frames (all numbers little-endian; CRC = CRC-16 reflected poly 0xA001, init 0xFFFF, over all
-// bytes before it, sent low byte first):
+// Frames (all numbers little-endian; CRC = SatMonitor.Modbus_crc, CRC-16 reflected poly 0xA001,
+// init 0xFFFF, over all bytes before it, sent low byte first):
 //   PC -> converter: 0xA5, op, node, seqLo, seqHi, len, payload[len], crcLo, crcHi
 //     op 'S' 0x53 start: seq 0, payload = image length (4 bytes) + device version (2 bytes)
 //     op 'D' 0x44 data : seq = block index from 0, payload = next 128 image bytes (last block: the rest)
@@ -89,7 +89,7 @@ namespace AlvoVik
                     progress(Math.Min(99, (b + 1) * 100 / blocks));
                 }
 
-                int crc = Crc16(image, image.Length);
+                int crc = SatMonitor.Modbus_crc(image, 0, image.Length);
                 if (!Frame(sp, 'E', blocks, new byte[] { (byte)crc, (byte)(crc >> 8) }, log)) return false;
                 progress(100);
                 log("OTA: done, device " + _node + " acknowledged " + image.Length + " bytes");
@@ -113,7 +113,7 @@ namespace AlvoVik
             f[0] = 0xA5; f[1] = (byte)op; f[2] = (byte)_node; f[3] = (byte)seq; f[4] = (byte)(seq >> 8);
             f[5] = (byte)payload.Length;
             Array.Copy(payload, 0, f, 6, payload.Length);
-            int crc = Crc16(f, f.Length - 2);
+            int crc = SatMonitor.Modbus_crc(f, 0, f.Length - 2);
             f[f.Length - 2] = (byte)crc; f[f.Length - 1] = (byte)(crc >> 8);
 
             string what = "frame '" + op + "' " + seq;
@@ -148,24 +148,11 @@ namespace AlvoVik
                     if (n == 7) { Array.Copy(w, 1, w, 0, 6); n = 6; }
                     w[n++] = buf[i];
                     if (n == 7 && w[0] == 0xA5 && (w[1] == 'A' || w[1] == 'N') && w[2] == (byte)_node
-                        && (w[3] | w[4] << 8) == seq && (w[5] | w[6] << 8) == Crc16(w, 5))
+                        && (w[3] | w[4] << 8) == seq && (w[5] | w[6] << 8) == SatMonitor.Modbus_crc(w, 0, 5))
                         return (char)w[1];
                 }
             }
             return '\0';
-        }
-
-        /// <summary>CRC-16 (reflected poly 0xA001, init 0xFFFF) of the first len bytes.</summary>
-        public static int Crc16(byte[] data, int len)
-        {
-            int crc = 0xFFFF;
-            for (int i = 0; i < len; i++)
-            {
-                crc ^= data[i];
-                for (int j = 0; j < 8; j++)
-                    crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xA001 : crc >> 1;
-            }
-            return crc;
         }
     }
 }

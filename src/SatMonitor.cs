@@ -168,7 +168,7 @@ namespace AlvoVik
         /// frame plus its own CRC bytes (low byte first) gives 0, and the receive path relies on
         /// this.
         /// </summary>
-        int Modbus_crc(byte[] buffer, int startindex, int length)
+        internal static int Modbus_crc(byte[] buffer, int startindex, int length)
         {
             int LSB; int i;
             int crc = 0xFFFF;
