@@ -58,6 +58,22 @@ namespace AlvoVik.Tests
         }
 
         [Test]
+        public void MotorModePickedIsShownBackFromTheDevice()
+        {
+            ComboBox a = Rig.Get<ComboBox>(m, "cb_ma_operation"), b = Rig.Get<ComboBox>(m, "cb_mb_operation");
+            Rig.Get<TabControl>(m, "tabControl1").SelectedTab = Rig.Get<TabPage>(m, "tab_options");
+            a.Focus();
+            a.SelectedIndex = 3;
+            Assert.IsTrue(d.Saw("field=225 value=4", 3000), "Mode 3 of A is bit 2");
+            Assert.IsTrue(Rig.Pump(() => Rig.Get<SatMonitor.Device>(m, "SelectedDevice").GetParamByID(225).Value == "4", 3000));
+            b.Focus();
+            b.SelectedIndex = 4;
+            Assert.IsTrue(d.Saw("field=225 value=" + (4 | 8 << 16), 3000), "Mode 4 of B is bit 19, A kept");
+            Rig.Wait(1500);
+            Assert.AreEqual(new[] { 3, 4 }, new[] { a.SelectedIndex, b.SelectedIndex }, "the device's report shows the modes picked");
+        }
+
+        [Test]
         public void CommandButtonsReachTheDevice()
         {
             Rig.Click(m, "Btn_TrackingDisable_Click");

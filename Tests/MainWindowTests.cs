@@ -80,16 +80,20 @@ namespace AlvoVik.Tests
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             File.WriteAllText(Path.Combine(dir, "motors.txt"), "[m1]\nname = Motor 24 V\nratio=3\nName=Small\n");
+            File.WriteAllText(Path.Combine(dir, "motors_unit.txt"), "name=Unit drive\n");
             File.WriteAllText(Path.Combine(dir, "geometries.txt"), "name=Pole\n");
             try
             {
+                using (Dev d = new Dev(""))
                 using (Main m = Rig.NewMain())
                 {
                     Assert.AreEqual(new object[] { "Motor24V", "Small" }, Rig.Get<ComboBox>(m, "cmLoadMotorA").Items.Cast<object>().ToArray());
                     Assert.AreEqual(new object[] { "Pole" }, Rig.Get<ComboBox>(m, "cmLoadGeometryB").Items.Cast<object>().ToArray());
+                    Rig.ConnectAndSelect(m, d, 1);
+                    Assert.AreEqual(new object[] { "Unitdrive" }, Rig.Get<ComboBox>(m, "cmLoadMotorB").Items.Cast<object>().ToArray(), "a 36F device reads motors_unit.txt");
                 }
             }
-            finally { File.Delete(Path.Combine(dir, "motors.txt")); File.Delete(Path.Combine(dir, "geometries.txt")); }
+            finally { foreach (string f in new[] { "motors.txt", "motors_unit.txt", "geometries.txt" }) File.Delete(Path.Combine(dir, f)); }
         }
 
         [Test]

@@ -713,17 +713,19 @@ namespace AlvoVik
         {
             if (value < 0) return;
 
-            int opa = (value & 0x0F);
-            // Drive A's mode is the low nibble and drive B's is the nibble at bit 16. A nibble
-            // past the end of the list is ignored.
-            int opb = ((value >> 16) & 0x0F);
+            // Drive A's mode is the low nibble and drive B's is the nibble at bit 16, one bit per
+            // mode as Cb_m_operation_SelectedIndexChanged writes it: 0 is index 0, bit k is index
+            // k+1. A nibble with more than one bit, or past the end of the list, is ignored.
+            int[] bits = { 0, 1, 2, 4, 8 };
+            int opa = Array.IndexOf(bits, value & 0x0F);
+            int opb = Array.IndexOf(bits, (value >> 16) & 0x0F);
 
-            if (opa < cb_ma_operation.Items.Count)
+            if (opa >= 0 && opa < cb_ma_operation.Items.Count)
             {
                 if (!cb_ma_operation.Focused) cb_ma_operation.SelectedIndex = opa;
             }
 
-            if (opb < cb_mb_operation.Items.Count)
+            if (opb >= 0 && opb < cb_mb_operation.Items.Count)
             {
                 if (!cb_mb_operation.Focused) cb_mb_operation.SelectedIndex = opb;
             }

@@ -273,6 +273,7 @@ namespace AlvoVik
             // the new one does not report.
             ClearFieldData();
             if (SelectedDevice != null) UpdateFieldData(true);
+            MotorsLoad();
         }
 
         /***********/

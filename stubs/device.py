@@ -21,6 +21,7 @@ is one burst of bytes (the program waits for the answer before the next), or wit
 it prints `BOOT received <N> bytes ...` (N = chunk bytes) and restarts. --boot starts in it.
 0xA5 OTA frames (start 'S', data 'D', end 'E') are answered with 0xA5 'A'/'N' node seq CRC.
 PIN lock (200-203): always reports locked (200 = 1) and refuses every PIN (a licence check).
+Licence countdown (240): read-only, every write to it is refused.
 Every received frame is printed as one line, e.g. `RX id=1 field=44 value=10`.
 """
 import argparse, fcntl, os, re, select, signal, struct, sys, termios, time, tty
@@ -80,11 +81,14 @@ class Node:
         a = self.dev.a
         self.conv = a.family in ('49A', '57A')
         self.f = {37: a.family + ('1-CONV' if self.conv else '1-SAT'), 38: a.fw, 39: '24.1',
-                  46: '200', 50: '200', 53: '15', 54: '46', 56: 'y', 79: '0', 86: '0', 87: '2024',
-                  88: '12', 89: str(1000 + self.id), 90: str(self.id), 91: '0', 105: '0', 116: '0',
+                  46: '200', 50: '200', 53: '15', 54: '46', 56: 'y', 78: '100', 79: '0', 86: '0',
+                  87: '2024', 88: '12', 89: str(1000 + self.id), 90: str(self.id), 91: '0',
+                  104: '100', 105: '0', 116: '0',
                   157: '1', 172: '0', 179: getattr(self, 'f', {}).get(179) or self.stamp(), 180: '0',
                   187: '0', 188: '0', 194: '0', 195: '0', 196: '0', 200: '1', 240: '100',
                   244: '255', 245: '0'}
+        if a.family in ('36F', '29G'):
+            self.f[225] = '0'
         if self.conv:
             self.f.update({214: '1', 215: '3', 216: '7', 217: '9', 218: '1' if self.master else '0',
                            223: '0', 227: '0'})
@@ -149,6 +153,8 @@ class Node:
             self.dev.enter_boot() if val == 'reset' else self.dev.restart()
         elif 200 <= fid <= 203:
             say('LOCK id=%d stays locked, refused field %d' % (self.id, fid))
+        elif fid == 240:
+            say('LICENCE id=%d counter is read-only, refused field 240' % self.id)
         elif fid == 179:
             m = re.match(r'(\d+)/(\d+)/(\d+) (\d+)[/:](\d+)[/:](\d+)$', val)
             if m:
