@@ -27,6 +27,9 @@ namespace AlvoVik.Tests
                 Rig.Wait(1000);
                 Assert.AreEqual(stopped, posB.Text);
                 Assert.IsFalse(d.Lines.Any(l => l.Contains("field=44")), "axis A untouched");
+                Rig.Call(m, "Pb_MouseDown", Rig.Get(m, "pbLeft"), new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Assert.IsTrue(d.Saw("field=44 value=-", 4000), "left arrow moves axis A down");
+                Rig.Call(m, "Pb_MouseUp", Rig.Get(m, "pbLeft"), new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             }
         }
 
@@ -63,6 +66,15 @@ namespace AlvoVik.Tests
                 Rig.ConnectAndSelect(m, d, 1);
                 Rig.Click(m, "Btn_sync_Click");
                 Assert.IsTrue(d.Saw("field=179 value=" + DateTime.UtcNow.ToString("dd/MM/yyyy"), 3000));
+                // software RTC: a clock that stood still for 2 days gives a drift past 7200 s a day, which is ignored
+                DateTime last = DateTime.UtcNow.AddDays(-2);
+                string[] parts = { "179", "dd/MM/yyyy HH:mm:ss", "176", "dd", "177", "MM", "178", "yyyy", "175", "HH", "174", "mm", "173", "ss" };
+                for (int i = 0; i < parts.Length; i += 2)
+                    Rig.Get<Control>(m, "var" + parts[i]).Text = last.ToString(parts[i + 1], System.Globalization.CultureInfo.InvariantCulture);
+                Rig.Get<TextBox>(m, "var172").Text = "0";
+                Rig.Get<CheckBox>(m, "cbopt_9").Checked = true;
+                Rig.Click(m, "Btn_sync_Click");
+                Assert.IsFalse(d.Saw("field=172", 1500));
             }
         }
 

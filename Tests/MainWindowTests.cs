@@ -129,10 +129,16 @@ namespace AlvoVik.Tests
                     Rig.Call(m, "MotorSpeedAverage", 10f);
                     Assert.AreEqual("10", Rig.Get<TextBox>(m, "var204_avg_out").Text);
                     Rig.Call(m, "MotorSpeedAverage", 0f);
+                    // an empty load is logged as 0
+                    Rig.Get<TextBox>(m, "tb_speed_weight").Text = "";
+                    Rig.Call(m, "MotorSpeedAverage", 10f);
+                    Rig.Get<TextBox>(m, "var45").Text = "2";
+                    Rig.Call(m, "MotorSpeedAverage", 10f);
+                    Rig.Call(m, "MotorSpeedAverage", 0f);
                 }
-                string row = "24\t0\t12.35\tMA-out\t10\t0.0067";
-                Assert.AreEqual(row, File.ReadAllLines("speed.txt")[1]);
-                Assert.AreEqual(new[] { "U[V]\tI[A]\tW[Kg]\tM-move\tS[/min]\tS[mm or \u00b0/s]", row }, File.ReadAllLines("speed.xls"));
+                string row = "24\t0\t12.35\tMA-out\t10\t0.0067", row0 = "24\t0\t0\tMA-out\t10\t0.0067";
+                Assert.AreEqual(new[] { row, row0 }, File.ReadAllLines("speed.txt").Skip(1));
+                Assert.AreEqual(new[] { "U[V]\tI[A]\tW[Kg]\tM-move\tS[/min]\tS[mm or \u00b0/s]", row, row0 }, File.ReadAllLines("speed.xls"));
             }
             finally { File.Delete("speed.txt"); File.Delete("speed.xls"); }
         }

@@ -27,6 +27,20 @@ namespace AlvoVik.Tests
                     Rig.Get<Button>(u, "btn_server").PerformClick();
                     Assert.IsTrue(Rig.Pump(() => Rig.Get<TextBox>(u, "tb_file").Text.EndsWith("app_V206.bin"), 10000));
                     Rig.Get<ComboBox>(u, "cb_ports").SelectedItem = d.Link;
+                    // canceled while the bootloader goes out: the application is not sent
+                    var cancel = new Timer { Interval = 100 };
+                    cancel.Tick += delegate
+                    {
+                        if (!Rig.Get<TextBox>(u, "tb_log").Text.Contains("Flashing bootloader")) return;
+                        cancel.Stop();
+                        Rig.Call(u, "Btn_close_Click", u, System.EventArgs.Empty);
+                    };
+                    cancel.Start();
+                    Rig.Get<Button>(u, "btn_upgrade").PerformClick();
+                    cancel.Stop();
+                    string canceled = Rig.Get<TextBox>(u, "tb_log").Text;
+                    StringAssert.Contains("Update canceled.", canceled);
+                    StringAssert.DoesNotContain("Opening file app_V206.bin", canceled);
                     Rig.Get<Button>(u, "btn_upgrade").PerformClick();
                     log = Rig.Get<TextBox>(u, "tb_log").Text;
                     u.Close();

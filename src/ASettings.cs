@@ -8,8 +8,8 @@ namespace AlvoVik {
             InitializeComponent();
             this.parent = parent;
             AlvoVik.Properties.Settings.Default.Save();
-            // A stored index outside the list falls back to English. Setting SelectedIndex fills
-            // the button-name boxes through Lang_SelectedIndexChanged.
+            // A stored index outside the list falls back to English. Setting SelectedIndex shows
+            // default button names in that language through Lang_SelectedIndexChanged.
             if (AlvoVik.Properties.Settings.Default.Language >= cmLang.Items.Count ||
                 AlvoVik.Properties.Settings.Default.Language < 0) cmLang.SelectedIndex = 0;
             else cmLang.SelectedIndex = AlvoVik.Properties.Settings.Default.Language;
@@ -111,18 +111,15 @@ namespace AlvoVik {
             else if (index == 3) cul = System.Globalization.CultureInfo.CreateSpecificCulture("ja"); // Japanese
             else cul = System.Globalization.CultureInfo.CreateSpecificCulture("en"); //English
             var res_man = new System.Resources.ResourceManager("AlvoVik.Lang.lang", typeof (Main).Assembly);
-            // A name equal, ignoring case, to the built-in name in any of the four languages
-            // counts as unedited and is shown in the newly chosen language; any other name is kept
-            // as the user typed it.
-            if (AlvoVik.Properties.Settings.Default.btn1_name.ToLower() == res_man.GetString("btn_wind", System.Globalization.CultureInfo.CreateSpecificCulture("en")).ToLower() || AlvoVik.Properties.Settings.Default.btn1_name.ToLower() == res_man.GetString("btn_wind", System.Globalization.CultureInfo.CreateSpecificCulture("de")).ToLower() || AlvoVik.Properties.Settings.Default.btn1_name.ToLower() == res_man.GetString("btn_wind", System.Globalization.CultureInfo.CreateSpecificCulture("fr")).ToLower() || AlvoVik.Properties.Settings.Default.btn1_name.ToLower() == res_man.GetString("btn_wind", System.Globalization.CultureInfo.CreateSpecificCulture("ja")).ToLower())
+            // A name in a box equal, ignoring case, to the built-in name in any of the four
+            // languages counts as unedited and is shown in the newly chosen language; any other
+            // name is kept as the user typed it.
+            if (textBox1.Text.ToLower() == res_man.GetString("btn_wind", System.Globalization.CultureInfo.CreateSpecificCulture("en")).ToLower() || textBox1.Text.ToLower() == res_man.GetString("btn_wind", System.Globalization.CultureInfo.CreateSpecificCulture("de")).ToLower() || textBox1.Text.ToLower() == res_man.GetString("btn_wind", System.Globalization.CultureInfo.CreateSpecificCulture("fr")).ToLower() || textBox1.Text.ToLower() == res_man.GetString("btn_wind", System.Globalization.CultureInfo.CreateSpecificCulture("ja")).ToLower())
                 textBox1.Text = res_man.GetString("btn_wind", cul);
-            else textBox1.Text = AlvoVik.Properties.Settings.Default.btn1_name;
-            if (AlvoVik.Properties.Settings.Default.btn2_name.ToLower() == res_man.GetString("btn_snow", System.Globalization.CultureInfo.CreateSpecificCulture("en")).ToLower() || AlvoVik.Properties.Settings.Default.btn2_name.ToLower() == res_man.GetString("btn_snow", System.Globalization.CultureInfo.CreateSpecificCulture("de")).ToLower() || AlvoVik.Properties.Settings.Default.btn2_name.ToLower() == res_man.GetString("btn_snow", System.Globalization.CultureInfo.CreateSpecificCulture("fr")).ToLower() || AlvoVik.Properties.Settings.Default.btn2_name.ToLower() == res_man.GetString("btn_snow", System.Globalization.CultureInfo.CreateSpecificCulture("ja")).ToLower())
+            if (textBox2.Text.ToLower() == res_man.GetString("btn_snow", System.Globalization.CultureInfo.CreateSpecificCulture("en")).ToLower() || textBox2.Text.ToLower() == res_man.GetString("btn_snow", System.Globalization.CultureInfo.CreateSpecificCulture("de")).ToLower() || textBox2.Text.ToLower() == res_man.GetString("btn_snow", System.Globalization.CultureInfo.CreateSpecificCulture("fr")).ToLower() || textBox2.Text.ToLower() == res_man.GetString("btn_snow", System.Globalization.CultureInfo.CreateSpecificCulture("ja")).ToLower())
                 textBox2.Text = res_man.GetString("btn_snow", cul);
-            else textBox2.Text = AlvoVik.Properties.Settings.Default.btn2_name;
-            if (AlvoVik.Properties.Settings.Default.btn3_name.ToLower() == res_man.GetString("btn_custom", System.Globalization.CultureInfo.CreateSpecificCulture("en")).ToLower() || AlvoVik.Properties.Settings.Default.btn3_name.ToLower() == res_man.GetString("btn_custom", System.Globalization.CultureInfo.CreateSpecificCulture("de")).ToLower() || AlvoVik.Properties.Settings.Default.btn3_name.ToLower() == res_man.GetString("btn_custom", System.Globalization.CultureInfo.CreateSpecificCulture("fr")).ToLower() || AlvoVik.Properties.Settings.Default.btn3_name.ToLower() == res_man.GetString("btn_custom", System.Globalization.CultureInfo.CreateSpecificCulture("ja")).ToLower())
+            if (textBox3.Text.ToLower() == res_man.GetString("btn_custom", System.Globalization.CultureInfo.CreateSpecificCulture("en")).ToLower() || textBox3.Text.ToLower() == res_man.GetString("btn_custom", System.Globalization.CultureInfo.CreateSpecificCulture("de")).ToLower() || textBox3.Text.ToLower() == res_man.GetString("btn_custom", System.Globalization.CultureInfo.CreateSpecificCulture("fr")).ToLower() || textBox3.Text.ToLower() == res_man.GetString("btn_custom", System.Globalization.CultureInfo.CreateSpecificCulture("ja")).ToLower())
                 textBox3.Text = res_man.GetString("btn_custom", cul);
-            else textBox3.Text = AlvoVik.Properties.Settings.Default.btn3_name;
         }
     }
 }

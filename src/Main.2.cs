@@ -440,11 +440,15 @@ namespace AlvoVik
                 // current zone only.
                 TimeZone localZone = TimeZone.CurrentTimeZone;
                 DateTime dtServer;
+                float devOffset;
                 try { 
+                    // The boxes are read on the UI thread that owns them.
+                    string[] f = (string[])Invoke(new Func<string[]>(() => new[] { var178.Text, var177.Text, var176.Text, var175.Text, var174.Text, var173.Text, var157.Text }));
                     // Builds the device clock from the year, month, day, hour, minute and second
-                    // fields. Any empty, non-numeric or out-of-range field throws, and the round
-                    // is skipped until the next poll.
-                    dtServer = new DateTime(Int32.Parse(var178.Text), Int32.Parse(var177.Text), Int32.Parse(var176.Text), Int32.Parse(var175.Text), Int32.Parse(var174.Text), Int32.Parse(var173.Text));
+                    // fields, and reads the device's zone. Any empty, non-numeric or out-of-range
+                    // field throws, and the round is skipped until the next poll.
+                    dtServer = new DateTime(Int32.Parse(f[0]), Int32.Parse(f[1]), Int32.Parse(f[2]), Int32.Parse(f[3]), Int32.Parse(f[4]), Int32.Parse(f[5]));
+                    devOffset = float.Parse(f[6], CultureInfo.InvariantCulture);
                 }
                 catch {
                     Thread.Sleep(5000);
@@ -464,7 +468,7 @@ namespace AlvoVik
                 // The device field is parsed with the invariant culture so that a decimal point
                 // reads the same under any PC locale. The zone is only sent when it differs from
                 // what the device reports.
-                if (offset != float.Parse(var157.Text, CultureInfo.InvariantCulture))
+                if (offset != devOffset)
                     SelectedDevice.SetTimeZone(offset);
 
                 //send dst event

@@ -239,12 +239,12 @@ namespace AlvoVik
             StreamWriter sr = null;
             try
             {
-                // The file is created before the device check, so with no device selected an empty
-                // file is left behind.
-                sr = new StreamWriter(filename);
-
+                // The device is checked first, so with no device selected an existing file is
+                // left as it is.
                 if (SelectedDevice == null)
                     return;
+
+                sr = new StreamWriter(filename);
 
                 // Each parameter ID from 0 to 254 that the device has is written as one "ID-Value"
                 // line, which is the format LoadTrackerSettings reads.
@@ -255,8 +255,13 @@ namespace AlvoVik
                         continue;
                     sr.WriteLine(field.ID.ToString() + "-" + field.Value);
                 }
+                // Closed here so that a failed write, which shows on closing, is reported below.
+                sr.Close();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(res_man.GetString("ser_msg_save_err", cul) + " " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 if (sr != null)
@@ -283,8 +288,8 @@ namespace AlvoVik
                     if (line.Length != 2)
                         continue;
 
-                    // A non-numeric ID throws here. The empty catch below then ends the load, so
-                    // lines after it are not sent.
+                    // A non-numeric ID throws here. The catch below then ends the load and tells
+                    // the user, so lines after it are not sent.
                     int ID = Convert.ToInt32(line[0], 10);
 
                     // These parameter IDs are never sent back to the device from a file.
@@ -305,7 +310,10 @@ namespace AlvoVik
                     SelectedDevice.TXUpdateField(ID, line[1]);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(res_man.GetString("log_file_err", cul) + " " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 if (sr != null)

@@ -552,8 +552,10 @@ namespace AlvoVik
                         }
 
                         // Rounds the typed weight to 2 places and writes it back, so the logged
-                        // value and the field match.
-                        float weight = (float)Math.Round(float.Parse(tb_speed_weight.Text, System.Globalization.CultureInfo.InvariantCulture), 2);
+                        // value and the field match. An empty or non-numeric weight is logged as 0.
+                        float weight;
+                        float.TryParse(tb_speed_weight.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out weight);
+                        weight = (float)Math.Round(weight, 2);
                         tb_speed_weight.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.##}", weight);
 
                         //write data to file
@@ -569,7 +571,7 @@ namespace AlvoVik
                             LogToFileSpeedXls(voltageAvg, currentAvg, weight, motorName, speedAvg, speedAvgUnit);
                         }
                         catch
-                        { return; }
+                        { }
                     }
                 }
 
@@ -831,10 +833,10 @@ namespace AlvoVik
                                     for (int i = 2; i < 7; i++)
                                     {
                                         // IDs equal to the second ID are skipped as duplicates.
-                                        // Only the first extra ID gets the "; " separator.
+                                        // Only the first extra ID shown gets the "; " separator.
                                         if ((int.Parse(temp[i]) != 0) && ( int.Parse(temp[i]) != int.Parse(temp[1])))
                                         {
-                                            if (i == 2) text += "; ";
+                                            if (!text.Contains(";")) text += "; ";
                                             text = text + " " + temp[i];
                                         }
                                     }

@@ -373,12 +373,13 @@ namespace AlvoVik
                             }
                         }
                     }
+                    // Only a fully sent order clears the edit colour.
+                    ctrl.BackColor = NORMAL_COLOR;
                 } catch (Exception) {
 
                 }
                 // Stops the Return key from also reaching the text box, for example as a beep.
                 e.SuppressKeyPress = true;
-                ctrl.BackColor = NORMAL_COLOR;
             } else {
                 ctrl.BackColor = EDIT_COLOT;
             }
@@ -557,12 +558,12 @@ namespace AlvoVik
                 }
                 else if (pb.Name == "pbLeft")
                 {
-                    _mmove.ActivateMove(SelectedDevice, ManualMove.MOVE_DIR.MOVE_RIGHT);
+                    _mmove.ActivateMove(SelectedDevice, ManualMove.MOVE_DIR.MOVE_LEFT);
                     pb.BackgroundImage = Properties.Resources.arrow_left_pressed;
                 }
                 else if (pb.Name == "pbRight")
                 {
-                    _mmove.ActivateMove(SelectedDevice, ManualMove.MOVE_DIR.MOVE_LEFT);
+                    _mmove.ActivateMove(SelectedDevice, ManualMove.MOVE_DIR.MOVE_RIGHT);
                     pb.BackgroundImage = Properties.Resources.arrow_right_pressed;
                 }
             }

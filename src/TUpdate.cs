@@ -252,7 +252,8 @@ namespace AlvoVik
             if (_bootFile != null && File.Exists(_bootFile))
             {
                 tb_log.AppendText("Flashing bootloader..\r\n");
-                ok = (TransferFirmware(_bootFile, (string)cb_ports.SelectedItem) == 0);
+                // A cancel also returns 0, so it counts as a failure here.
+                ok = (TransferFirmware(_bootFile, (string)cb_ports.SelectedItem) == 0) && upgrading;
                 // Cleared on success so a later Upgrade does not flash the same bootloader again.
                 if (ok) { _bootFile = null; Thread.Sleep(3000); }   // give the device time to reboot into its new bootloader
                 else tb_log.AppendText("Bootloader update failed - application update skipped.\r\n");

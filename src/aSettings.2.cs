@@ -19,7 +19,7 @@ namespace AlvoVik
             this.parent = parent;
             Properties.Settings.Default.Save();
             // A stored language index outside the item range falls back to 0 (English). Setting
-            // SelectedIndex here raises lang_SelectedIndexChanged, which fills the name boxes.
+            // SelectedIndex here raises lang_SelectedIndexChanged, which translates default names.
             if ((Properties.Settings.Default.Language >= cmLang.Items.Count) || (Properties.Settings.Default.Language < 0))
                 cmLang.SelectedIndex = 0;
             else
@@ -85,8 +85,7 @@ namespace AlvoVik
                 Properties.Settings.Default.btn2_name = textBox2.Text;
                 Properties.Settings.Default.btn3_name = textBox3.Text;
                 Properties.Settings.Default.Language = cmLang.SelectedIndex;
-                Properties.Settings.Default.Save();
-                // This check runs after Save, so this method leaves a swapped pair in memory only.
+                // The swap comes before Save, so the saved pair is in order too.
                 // Example: start 10, end 3 becomes start 3, end 10.
                 if (Properties.Settings.Default.RS485_start > Properties.Settings.Default.RS485_end)
                 {
@@ -96,6 +95,7 @@ namespace AlvoVik
                     Properties.Settings.Default.RS485_end = Properties.Settings.Default.RS485_start;
                     Properties.Settings.Default.RS485_start = (decimal)anoter_x;
                 }
+                Properties.Settings.Default.Save();
             }
             catch(Exception)
             {
@@ -139,31 +139,24 @@ namespace AlvoVik
             // The base name must match the embedded resource name of the language files. Every key
             // read below must exist there, or the ToLower calls above get a null string.
             ResourceManager res_man = new ResourceManager("AlvoVik.Lang.lang", typeof(Main).Assembly);
-            // A stored name that equals the default name in any of the four languages, ignoring
+            // A name in a box that equals the default name in any of the four languages, ignoring
             // case, is treated as a default and replaced by the default for the chosen culture.
-            // Any other name is kept as the user typed it. Text typed in the boxes but not yet
-            // saved is overwritten either way.
-            if ((Properties.Settings.Default.btn1_name.ToLower() == res_man.GetString("btn_wind", CultureInfo.CreateSpecificCulture("en")).ToLower()) 
-                || (Properties.Settings.Default.btn1_name.ToLower() == res_man.GetString("btn_wind", CultureInfo.CreateSpecificCulture("de")).ToLower())
-                || (Properties.Settings.Default.btn1_name.ToLower() == res_man.GetString("btn_wind", CultureInfo.CreateSpecificCulture("fr")).ToLower())
-                || (Properties.Settings.Default.btn1_name.ToLower() == res_man.GetString("btn_wind", CultureInfo.CreateSpecificCulture("ja")).ToLower()))
+            // Any other name is kept as the user typed it.
+            if ((textBox1.Text.ToLower() == res_man.GetString("btn_wind", CultureInfo.CreateSpecificCulture("en")).ToLower()) 
+                || (textBox1.Text.ToLower() == res_man.GetString("btn_wind", CultureInfo.CreateSpecificCulture("de")).ToLower())
+                || (textBox1.Text.ToLower() == res_man.GetString("btn_wind", CultureInfo.CreateSpecificCulture("fr")).ToLower())
+                || (textBox1.Text.ToLower() == res_man.GetString("btn_wind", CultureInfo.CreateSpecificCulture("ja")).ToLower()))
                 textBox1.Text = res_man.GetString("btn_wind", cul);
-            else
-                textBox1.Text = Properties.Settings.Default.btn1_name;
-            if ((Properties.Settings.Default.btn2_name.ToLower() == res_man.GetString("btn_snow", CultureInfo.CreateSpecificCulture("en")).ToLower())
-                || (Properties.Settings.Default.btn2_name.ToLower() == res_man.GetString("btn_snow", CultureInfo.CreateSpecificCulture("de")).ToLower())
-                || (Properties.Settings.Default.btn2_name.ToLower() == res_man.GetString("btn_snow", CultureInfo.CreateSpecificCulture("fr")).ToLower())
-                || (Properties.Settings.Default.btn2_name.ToLower() == res_man.GetString("btn_snow", CultureInfo.CreateSpecificCulture("ja")).ToLower()))
+            if ((textBox2.Text.ToLower() == res_man.GetString("btn_snow", CultureInfo.CreateSpecificCulture("en")).ToLower())
+                || (textBox2.Text.ToLower() == res_man.GetString("btn_snow", CultureInfo.CreateSpecificCulture("de")).ToLower())
+                || (textBox2.Text.ToLower() == res_man.GetString("btn_snow", CultureInfo.CreateSpecificCulture("fr")).ToLower())
+                || (textBox2.Text.ToLower() == res_man.GetString("btn_snow", CultureInfo.CreateSpecificCulture("ja")).ToLower()))
                 textBox2.Text = res_man.GetString("btn_snow", cul);
-            else
-                textBox2.Text = Properties.Settings.Default.btn2_name;
-            if ((Properties.Settings.Default.btn3_name.ToLower() == res_man.GetString("btn_custom", CultureInfo.CreateSpecificCulture("en")).ToLower())
-                || (Properties.Settings.Default.btn3_name.ToLower() == res_man.GetString("btn_custom", CultureInfo.CreateSpecificCulture("de")).ToLower())
-                || (Properties.Settings.Default.btn3_name.ToLower() == res_man.GetString("btn_custom", CultureInfo.CreateSpecificCulture("fr")).ToLower())
-                || (Properties.Settings.Default.btn3_name.ToLower() == res_man.GetString("btn_custom", CultureInfo.CreateSpecificCulture("ja")).ToLower()))
+            if ((textBox3.Text.ToLower() == res_man.GetString("btn_custom", CultureInfo.CreateSpecificCulture("en")).ToLower())
+                || (textBox3.Text.ToLower() == res_man.GetString("btn_custom", CultureInfo.CreateSpecificCulture("de")).ToLower())
+                || (textBox3.Text.ToLower() == res_man.GetString("btn_custom", CultureInfo.CreateSpecificCulture("fr")).ToLower())
+                || (textBox3.Text.ToLower() == res_man.GetString("btn_custom", CultureInfo.CreateSpecificCulture("ja")).ToLower()))
                 textBox3.Text = res_man.GetString("btn_custom", cul);
-            else
-                textBox3.Text = Properties.Settings.Default.btn3_name;
         }
 
 
