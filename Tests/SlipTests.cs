@@ -43,9 +43,9 @@ namespace AlvoVik.Tests
         {
             using (Main m = Rig.NewMain())
             {
-                Rig.Call(m, "Update_opt_fileds", (1 << 6) | (1 << 7));
+                Rig.Call(m, "Update_opt_fields", (1 << 6) | (1 << 7));
                 Assert.AreEqual("Reference input", Rig.Get<CheckBox>(m, "cbFlag5").Text);
-                Rig.Call(m, "Update_opt_fileds", 1 << 7);
+                Rig.Call(m, "Update_opt_fields", 1 << 7);
                 Assert.AreEqual("Go to wind position input", Rig.Get<CheckBox>(m, "cbFlag5").Text);
             }
         }

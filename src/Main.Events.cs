@@ -460,7 +460,7 @@ namespace AlvoVik
 
         #region Monitor updata data
 
-        private void Update_cbopt_fileds(int states)
+        private void Update_cbopt_fields(int states)
         {
             bool st;
 
@@ -486,7 +486,7 @@ namespace AlvoVik
                 // Bit 0x1000 turns the A-drive sensor on, and bits 0x4000 and 0x20000 choose the
                 // internal type. If both type bits are set, index 2 wins because it is tested
                 // first.
-                if((value & 0x00001000) == 0)//no sensor (gogniometer) is used 
+                if((value & 0x00001000) == 0)//no sensor (goniometer) is used 
                 {
                     TiltSensorSelectA.SelectedIndex = 0;
                 }
@@ -503,13 +503,13 @@ namespace AlvoVik
                     TiltSensorSelectA.SelectedIndex = 3;
                 }
 
-                /* Dual-Axis Gogniometer for A-Drive */
-                if(((value & 0x00010000) == 0x00010000))//Dual-Axis Gogniometer
+                /* Dual-Axis Goniometer for A-Drive */
+                if(((value & 0x00010000) == 0x00010000))//Dual-Axis Goniometer
                 {
                     radioButton2.Checked = true;
                     radioButton1.Checked = false;
                 }
-                else//Basic Gogniometer (single axis)
+                else//Basic Goniometer (single axis)
                 {
                     radioButton2.Checked = false;
                     radioButton1.Checked = true;
@@ -519,7 +519,7 @@ namespace AlvoVik
             if(!TiltSensorSelectB.Focused)
             {
                 // This is the same layout for drive B, using bits 0x2000, 0x8000 and 0x40000.
-                if((value & 0x00002000) == 0)//no sensor (gogniometer) is used 
+                if((value & 0x00002000) == 0)//no sensor (goniometer) is used 
                 {
                     TiltSensorSelectB.SelectedIndex = 0;
                 }
@@ -897,7 +897,7 @@ namespace AlvoVik
             }
         }
 
-        private void Update_opt_fileds(int states)
+        private void Update_opt_fields(int states)
         {
             bool st;
 

@@ -352,8 +352,8 @@ namespace AlvoVik
                     else if (cntrl[0] is Label) ((Label)cntrl[0]).Text = "";
                 }
             }
-            Update_opt_fileds(0);
-            Update_cbopt_fileds(0);
+            Update_opt_fields(0);
+            Update_cbopt_fields(0);
             Update_normally_close_endswitch(0);
             Update_system_states(0);
             Update_motor_states(0);
@@ -609,7 +609,7 @@ namespace AlvoVik
                                 try
                                 {
                                     int tmpD = Convert.ToInt32(p.Value);
-                                    Update_cbopt_fileds(tmpD);
+                                    Update_cbopt_fields(tmpD);
                                     Update_tilt_sensor_selection(tmpD);
                                 }
                                 catch { }
@@ -619,7 +619,7 @@ namespace AlvoVik
                                 try
                                 {
                                     int tmpD = Convert.ToInt32(p.Value);
-                                    Update_opt_fileds(tmpD);
+                                    Update_opt_fields(tmpD);
                                 }
                                 catch { }
                             }
@@ -893,9 +893,9 @@ namespace AlvoVik
                                 Control[] cntrl = this.Controls.Find("var" + p.ID.ToString(), true);
                                 if ((cntrl != null) && (cntrl.Length != 0))
                                 {
-                                    // Controls painted EDIT_COLOT are skipped, so device updates
+                                    // Controls painted EDIT_COLOR are skipped, so device updates
                                     // don't overwrite a value the user is editing.
-                                    if (cntrl[0].BackColor != EDIT_COLOT)
+                                    if (cntrl[0].BackColor != EDIT_COLOR)
                                     {
                                         if (cntrl[0] is TextBox) ((TextBox)cntrl[0]).Text = p.Value;
                                         else if (cntrl[0] is Label) ((Label)cntrl[0]).Text = p.Value;

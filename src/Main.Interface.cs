@@ -381,7 +381,7 @@ namespace AlvoVik
                 // Stops the Return key from also reaching the text box, for example as a beep.
                 e.SuppressKeyPress = true;
             } else {
-                ctrl.BackColor = EDIT_COLOT;
+                ctrl.BackColor = EDIT_COLOR;
             }
         }
 
@@ -441,7 +441,7 @@ namespace AlvoVik
             }
             else
             {
-                ctrl.BackColor = EDIT_COLOT;
+                ctrl.BackColor = EDIT_COLOR;
             }
         }
 

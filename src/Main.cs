@@ -41,7 +41,7 @@ namespace AlvoVik
 
         enum LID { ENGLISH, GERMAN, FRENCH, JAPANESE };  //! order of the language lists and of Settings.Language
         int lang_current = -1;                          //! -1 so the first LanguageChange always runs
-        static readonly Color EDIT_COLOT = Color.LightYellow;       //! a box being edited
+        static readonly Color EDIT_COLOR = Color.LightYellow;       //! a box being edited
         static readonly Color NORMAL_COLOR = SystemColors.Window;
         int defStep = 0;                                //! TimeZoneSet call counter
 
@@ -67,8 +67,8 @@ namespace AlvoVik
         private const int CYCLES_TO_HOME = 3;
 
         //Manual stepping test procedures
-        private const int TEST_STEPING = 3;
-        private const int TEST_STEPING_EXE = 4;
+        private const int TEST_STEPPING = 3;
+        private const int TEST_STEPPING_EXE = 4;
 
         #endregion
 

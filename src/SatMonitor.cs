@@ -29,7 +29,7 @@ namespace AlvoVik
 
         LQueue TxQueue;
         LQueue RxQueue;
-        RS485Scheduler sheduler;
+        RS485Scheduler scheduler;
         Timer tmr_UpdateEvent;
        
 
@@ -128,7 +128,7 @@ namespace AlvoVik
             Device ret;
 
             ret = GetDevicebyID(id);
-            sheduler.SelectPollDevice(ret);
+            scheduler.SelectPollDevice(ret);
             return ret;
         }
         public Device GetDevicebyIndex(int index)
@@ -217,7 +217,7 @@ namespace AlvoVik
         /// value. Bytes before the first '$' are discarded. Example: '$', 37, 'a', 'b', '$', 40,
         /// 'c' (7 bytes) queues field 37 = "ab" and returns '$', 40, 'c' (3 bytes).
         /// </summary>
-        byte[] SplitFields(byte[] buff, int start, int lenght)
+        byte[] SplitFields(byte[] buff, int start, int length)
         {
             //starting from start index in buff extract all fields separated by '$' . store them in qeueu. return remmaining buffer
             byte[] ret;
@@ -228,7 +228,7 @@ namespace AlvoVik
             int tempcnt = 0;
             bool sptotal = false;
             int retstart = start;
-            for (int i = start; i < start + lenght; i++)
+            for (int i = start; i < start + length; i++)
             {
                 if (buff[i] == '$')//found separator
                 {
@@ -266,8 +266,8 @@ namespace AlvoVik
             }
            
             // With no complete field, retstart equals start and the whole input is returned.
-            ret = new byte[lenght - (retstart - start)];
-            Array.Copy(buff,retstart, ret, 0, (start + lenght) - retstart);
+            ret = new byte[length - (retstart - start)];
+            Array.Copy(buff,retstart, ret, 0, (start + length) - retstart);
             return ret;
 
         }
@@ -528,7 +528,7 @@ namespace AlvoVik
                             int timeout;
                             // The reply window is 600 ms with the long setting and 100 ms
                             // otherwise.
-                            if (_elspsedLong)
+                            if (_elapsedLong)
                                 timeout = 600;
                             else
                                 timeout = 100;
@@ -672,15 +672,15 @@ namespace AlvoVik
             else if (e.ProgressPercentage == 101)
             {
 
-                sheduler.StartSheduler();
+                scheduler.StartScheduler();
                 // Scans the node ids given to Open once, then polls the selected device.
-                sheduler.ScanDevices(_rs485Start, _rs485Stop); //idle time
+                scheduler.ScanDevices(_rs485Start, _rs485Stop); //idle time
                 Execute_onStatusChange();
 
             }
             else if (e.ProgressPercentage == 100)
             {
-                sheduler.StopSheduler();//usb mode no polling needed
+                scheduler.StopScheduler();//usb mode no polling needed
                 Execute_onStatusChange();
             }
         }
@@ -772,7 +772,7 @@ namespace AlvoVik
                                     _pollRange++;
                                 }
                                 // _pollRange runs 0..9 with the long setting and 0..8 otherwise.
-                                if (SatMonitor._elspsedLong)
+                                if (SatMonitor._elapsedLong)
                                 {
                                     if (++_pollRange > 9)
                                         _pollRange = 0;
@@ -798,11 +798,11 @@ namespace AlvoVik
                 }
             }
 
-            public void StartSheduler()
+            public void StartScheduler()
             {
                 tmr.Enabled = true;
             }
-            public void StopSheduler()
+            public void StopScheduler()
             {
                 tmr.Enabled = false;
             }
@@ -932,9 +932,9 @@ namespace AlvoVik
         /// Static, so the setting applies to every SatMonitor. It sets the RS485 reply window and
         /// the poll range.
         /// </summary>
-        static bool _elspsedLong = false;
+        static bool _elapsedLong = false;
         public void SetElapsedTime(bool eTimeLong)
-        { _elspsedLong = eTimeLong; }
+        { _elapsedLong = eTimeLong; }
 
         /// <summary>
         /// Holds the last value of each field received from one node and queues commands for it.
@@ -1293,7 +1293,7 @@ namespace AlvoVik
             ioTask.WorkerSupportsCancellation = true;
             ioTask.ProgressChanged += IOEvent;
 
-            sheduler = new RS485Scheduler(this);
+            scheduler = new RS485Scheduler(this);
 
             tmr_UpdateEvent = new Timer { Interval = 100, Enabled = false };
             tmr_UpdateEvent.Tick += Tmr_UpdateEvent_Tick;

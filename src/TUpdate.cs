@@ -347,7 +347,7 @@ namespace AlvoVik
             // More than 50 bytes within the 2 s wait means the application is running and talking
             // rather than the bootloader. In that case a reset command is sent and the port is
             // reopened after 6 s.
-            if (sp.BytesToRead > 50) // Device reset and start to send Renneren strings so we flush all this out to reset device.
+            if (sp.BytesToRead > 50) // Device reset and starts to send its field strings so we flush all this out to reset device.
             {
                 tb_log.AppendText(strDevNoBoot + "\r\n"); // So I assume it's not in bootloader mode.
                 Application.DoEvents();

@@ -91,9 +91,9 @@ namespace AlvoVik
                 {
                     // The values are whole numbers in 1..64 from the up-down boxes, so the int
                     // cast keeps them exact.
-                    int anoter_x = (int)(Properties.Settings.Default.RS485_end);
+                    int oldEnd = (int)(Properties.Settings.Default.RS485_end);
                     Properties.Settings.Default.RS485_end = Properties.Settings.Default.RS485_start;
-                    Properties.Settings.Default.RS485_start = (decimal)anoter_x;
+                    Properties.Settings.Default.RS485_start = oldEnd;
                 }
                 Properties.Settings.Default.Save();
             }
