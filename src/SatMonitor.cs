@@ -144,7 +144,7 @@ namespace AlvoVik
         /// Keeps one Device per bus id. A field from an unknown id adds a device instead of
         /// failing.
         /// </summary>
-        Device CreateGetDevice(int devid)
+        Device GetOrCreateDevice(int devid)
         {
             Device dev;
 
@@ -176,7 +176,7 @@ namespace AlvoVik
 
             for (i = startindex; i < length - startindex; i++)
             {
-                crc ^= (int)buffer[i];              // XOR byte into least sig. byte of crc
+                crc ^= buffer[i];                // XOR byte into least sig. byte of crc
 
                 for (int j = 0; j < 8; j++)
                 {      // Loop over each bit
@@ -223,10 +223,10 @@ namespace AlvoVik
             byte[] ret;
             // At most 255 bytes per field (id plus value). A longer field is skipped up to the
             // next '$'.
-            byte[] temp = new byte[255];
+            byte[] field = new byte[255];
 
-            int tempcnt = 0;
-            bool sptotal = false;
+            int fieldLen = 0;
+            bool inField = false;
             int retstart = start;
             for (int i = start; i < start + length; i++)
             {
@@ -237,31 +237,31 @@ namespace AlvoVik
 
                     // Needs an opening '$' before this one and at least an id byte and one value
                     // byte. "$$" or "$<id>$" queues nothing.
-                    if (tempcnt >= 2 & sptotal)  //minimum with one data char
+                    if (fieldLen >= 2 & inField)  //minimum with one data char
                     {
                         int scanId;
                         // IBM437 maps every byte to one char, so GetString keeps the byte count
                         // and keeps bytes above 127.
-                        if (temp[0] == 255 && Int32.TryParse(Encoding.GetEncoding("IBM437").GetString(temp, 1, tempcnt-1), out scanId))
+                        if (field[0] == 255 && Int32.TryParse(Encoding.GetEncoding("IBM437").GetString(field, 1, fieldLen-1), out scanId))
                             convScan = scanId; 
                         
-                        RxQueue.Enqueue(new QCmd(QCmd.CMD_TYPE.CMD_UPDATE_FIELD, convScan, temp[0], Encoding.GetEncoding("IBM437").GetString(temp, 1, tempcnt - 1), QCmd.POS_TYPE.POSTIONER_DATA));
+                        RxQueue.Enqueue(new QCmd(QCmd.CMD_TYPE.CMD_UPDATE_FIELD, convScan, field[0], Encoding.GetEncoding("IBM437").GetString(field, 1, fieldLen - 1), QCmd.POS_TYPE.POSTIONER_DATA));
                         // The closing '$' also opens the next field, so the remainder starts at
                         // it.
                         retstart = i;
                     }
-                    sptotal = true;
-                    tempcnt = 0;
+                    inField = true;
+                    fieldLen = 0;
 
                 }
-                else if (tempcnt < temp.Length)
+                else if (fieldLen < field.Length)
                 {
-                    temp[tempcnt++] = buff[i];
+                    field[fieldLen++] = buff[i];
                 }
                 else
                 {
-                    //field longer than temp buffer, drop it
-                    sptotal = false;
+                    //field longer than the buffer, drop it
+                    inField = false;
                 }
             }
            
@@ -283,7 +283,7 @@ namespace AlvoVik
 
             byte[] buffer = new byte[4096];
             int bufcnt = 0;
-            Stopwatch throttleTime = new Stopwatch();
+            Stopwatch replyTimer = new Stopwatch();
 
             SerialPort port;
             BackgroundWorker worker = (BackgroundWorker)sender;
@@ -392,10 +392,10 @@ namespace AlvoVik
                                         // The '\r' is replaced by a byte that makes the frame sum
                                         // 0 mod 256. Example: '$' 36 + id 57 + '5' 53 = 146, so
                                         // the byte is 110.
-                                        int xcrc = 0;
+                                        int sum = 0;
                                         for (int i = 0; i < val.Length + 2; i++)
-                                            xcrc += xbuff[i];
-                                        xbuff[val.Length + 2] = ((byte)(256 - ((byte)xcrc)));
+                                            sum += xbuff[i];
+                                        xbuff[val.Length + 2] = ((byte)(256 - ((byte)sum)));
                                     }
 
                                     //transmit to uart
@@ -409,13 +409,13 @@ namespace AlvoVik
 
 
                         //if we have no response from distination for 1 second, reset communication session
-                        if (throttleTime.ElapsedMilliseconds > 1000)
+                        if (replyTimer.ElapsedMilliseconds > 1000)
                             throw new Exception();
 
                         // The stopwatch runs only after the first Restart, so the 1 s silence
                         // limit applies only once data has arrived.
                         if (port.BytesToRead != 0)
-                            throttleTime.Restart();
+                            replyTimer.Restart();
                         //receive session
                         rcnt = port.BytesToRead;
                         // Never read past the 4096-byte buffer.
@@ -461,16 +461,16 @@ namespace AlvoVik
                                     xbuff[0] = (byte)cmd.DevId;
                                     // RS485 write frame: node id, 0x20, '$', field id, value,
                                     // '\r', then CRC low and high. That is val.Length + 7 bytes.
-                                    xbuff[1] = ((byte)0x20);
+                                    xbuff[1] = 0x20;
                                     xbuff[2] = Encoding.GetEncoding("IBM437").GetBytes("$")[0];
                                     xbuff[3] = ((byte)cmd.ID);
                                     Array.Copy(val, 0, xbuff, 4, val.Length);
                                     xbuff[val.Length + 4] = (byte)'\r';
                                     // BitConverter puts the low byte first on little-endian hosts,
                                     // which is the order this CRC is sent and checked in.
-                                    byte[] array = BitConverter.GetBytes(Modbus_crc(xbuff, 0, val.Length + 5));
-                                    xbuff[val.Length + 5] = array[0];
-                                    xbuff[val.Length + 6] = array[1];
+                                    byte[] crcBytes = BitConverter.GetBytes(Modbus_crc(xbuff, 0, val.Length + 5));
+                                    xbuff[val.Length + 5] = crcBytes[0];
+                                    xbuff[val.Length + 6] = crcBytes[1];
 
                                     //transmit to uart
                                     port.Write(xbuff, 0, val.Length + 7);
@@ -496,9 +496,9 @@ namespace AlvoVik
 
                                     // Poll frame: node id, poll op (16 to 25), then CRC. See the
                                     // layout above.
-                                    byte[] array = BitConverter.GetBytes(Modbus_crc(xbuff, 0, 2));
-                                    xbuff[2] = array[0];
-                                    xbuff[3] = array[1];
+                                    byte[] crcBytes = BitConverter.GetBytes(Modbus_crc(xbuff, 0, 2));
+                                    xbuff[2] = crcBytes[0];
+                                    xbuff[3] = crcBytes[1];
                                     // Stale bytes are dropped so the reply starts at buffer[0],
                                     // which the id and op checks below depend on.
                                     port.DiscardInBuffer();
@@ -512,9 +512,9 @@ namespace AlvoVik
                                     pending = true;
                                     bufcnt = 0;
 
-                                    throttleTime.Stop();
-                                    throttleTime.Reset();
-                                    throttleTime.Start();
+                                    replyTimer.Stop();
+                                    replyTimer.Reset();
+                                    replyTimer.Start();
 
                                     continue;
 
@@ -533,10 +533,10 @@ namespace AlvoVik
                             else
                                 timeout = 100;
 
-                            if (throttleTime.ElapsedMilliseconds < timeout)
+                            if (replyTimer.ElapsedMilliseconds < timeout)
                             {
                                 int rcnt;
-                                byte[] aux;
+                                byte[] fieldBytes;
 
                                 //receive session
                                 rcnt = port.BytesToRead;
@@ -569,19 +569,18 @@ namespace AlvoVik
                                                 bufcnt--;//trim a last zero byte
                                             // Payload is everything between the 2-byte header and
                                             // the 2 CRC bytes.
-                                            string xs = Encoding.GetEncoding("IBM437").GetString(buffer, 2, bufcnt - 4);
-                                            string[] splittedread = xs.Split('$');
+                                            string[] fields = Encoding.GetEncoding("IBM437").GetString(buffer, 2, bufcnt - 4).Split('$');
 
 
-                                            for (int i = 0; i < splittedread.Length; i++)
+                                            for (int i = 0; i < fields.Length; i++)
                                             {
-                                                if (splittedread[i].Length == 0)
+                                                if (fields[i].Length == 0)
                                                     continue;
-                                                aux = Encoding.GetEncoding("IBM437").GetBytes(splittedread[i]);
+                                                fieldBytes = Encoding.GetEncoding("IBM437").GetBytes(fields[i]);
                                                 // Each '$' piece is one field: first char is the
                                                 // field id, the rest is the value. The device id
                                                 // comes from the reply header.
-                                                RxQueue.Enqueue(new QCmd(QCmd.CMD_TYPE.CMD_UPDATE_FIELD, buffer[0], aux[0], splittedread[i].Substring(1), QCmd.POS_TYPE.POSTIONER_DATA));
+                                                RxQueue.Enqueue(new QCmd(QCmd.CMD_TYPE.CMD_UPDATE_FIELD, buffer[0], fieldBytes[0], fields[i].Substring(1), QCmd.POS_TYPE.POSTIONER_DATA));
                                                 devupd = true;
 
                                             }
@@ -626,10 +625,9 @@ namespace AlvoVik
                     Thread.Sleep(1); //allow another threads to work
                 }
             }
-            catch (Exception erf)
+            catch (Exception)
             {
                 worker.ReportProgress(-1);
-                erf.GetType();
             }
             // Reached after cancellation or any exception. 0 is always reported last, and it
             // closes the monitor in IOEvent.
@@ -696,12 +694,11 @@ namespace AlvoVik
             Device dev = null;
             while ((cmd = RxQueue.Dequeue()) != null)
             {
-                dev = CreateGetDevice(cmd.DevId);
+                dev = GetOrCreateDevice(cmd.DevId);
                 if (null != dev)
                 {
-                    int upflg = dev.RXUpdateField(cmd.ID, cmd.Value);
-                    //if event valid bit is set
-                    if (upflg != 0)
+                    //if the name field is new or changed
+                    if (dev.RXUpdateField(cmd.ID, cmd.Value) != 0)
                     {
                         Execute_onNewDevice(dev);
                     }
@@ -731,7 +728,7 @@ namespace AlvoVik
             SatMonitor _parent;
             bool scan = false;
             Device _PollDev = null;
-            int _pollRange = 0;
+            int _pollOffset = 0;
             bool _polldynamic = false;
 
             public RS485Scheduler(SatMonitor parent)
@@ -754,7 +751,7 @@ namespace AlvoVik
                         if(_PollDev != null)
                         {
                             // Op 16 goes out every other poll, and the others cycle 16 +
-                            // _pollRange. Example: 16, 16, 16, 17, 16, 18 … 16, 24, then the cycle
+                            // _pollOffset. Example: 16, 16, 16, 17, 16, 18 … 16, 24, then the cycle
                             // repeats.
                             _polldynamic = !_polldynamic;
 
@@ -765,22 +762,22 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    _parent.PullRS485(_PollDev.ID, 16 + _pollRange);
+                                    _parent.PullRS485(_PollDev.ID, 16 + _pollOffset);
                                 }
                                 catch
                                 {
-                                    _pollRange++;
+                                    _pollOffset++;
                                 }
-                                // _pollRange runs 0..9 with the long setting and 0..8 otherwise.
+                                // _pollOffset runs 0..9 with the long setting and 0..8 otherwise.
                                 if (SatMonitor._elapsedLong)
                                 {
-                                    if (++_pollRange > 9)
-                                        _pollRange = 0;
+                                    if (++_pollOffset > 9)
+                                        _pollOffset = 0;
                                 }
                                 else
                                 {
-                                    if (++_pollRange > 8)
-                                        _pollRange = 0;
+                                    if (++_pollOffset > 8)
+                                        _pollOffset = 0;
                                 }
                             }
 
@@ -960,21 +957,21 @@ namespace AlvoVik
             /// </summary>
             public int RXUpdateField(int fid, string value)
             {
-                bool valid = false;
+                bool changed = false;
                 for (int i = 0; i < pList.Count; i++)
                 {
                     if (fid == pList[i].ID)
                     {
                         //update/refrest value
                         if (pList[i].Value != value)
-                            valid = true;
+                            changed = true;
                         // The comparison read cleared Dirty and this assignment sets it, so every
                         // received field ends up Dirty even if unchanged.
                         pList[i].Value = value;
-                        if (fid == 37 & valid)
+                        if (fid == 37 & changed)
                             return 1;
                         else
-                            return 0; //invalid value
+                            return 0;
                     }
                 }
 
