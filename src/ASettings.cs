@@ -78,11 +78,10 @@ namespace AlvoVik {
                     AlvoVik.Properties.Settings.Default.RS485_start = t;
                 }
                 AlvoVik.Properties.Settings.Default.Save();
-            } catch (System.Exception ex) {
+            } catch (System.Exception) {
                 // Settings assigned before the failing step stay in memory. The dialog still
                 // closes with OK because btn_OK carries that DialogResult.
                 System.Windows.Forms.MessageBox.Show("Error saving settings!", "Error", System.Windows.Forms.MessageBoxButtons.OK);
-                ex.GetType();
             }
         }
 

@@ -386,10 +386,9 @@ namespace AlvoVik
 
                 writer.WriteLine(data);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Error writing motor speed data!", "Error", MessageBoxButtons.OK);
-                Type exType = ex.GetType();
             }
             finally
             {
