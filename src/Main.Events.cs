@@ -21,22 +21,22 @@ namespace AlvoVik
             lang_current = lang;
 
 	    
-            if (lang == (int)LID.ENGLISH)
+            if (lang == (int)LanguageId.ENGLISH)
             {
                 cul = CultureInfo.CreateSpecificCulture("en");
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
-            else if (lang == (int)LID.GERMAN)
+            else if (lang == (int)LanguageId.GERMAN)
             {
                 cul = CultureInfo.CreateSpecificCulture("de");
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("de");
             }
-	    else if (lang == (int)LID.FRENCH)
+	    else if (lang == (int)LanguageId.FRENCH)
             {
                 cul = CultureInfo.CreateSpecificCulture("fr");
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("fr");
             }
-	    else if (lang == (int)LID.JAPANESE)
+	    else if (lang == (int)LanguageId.JAPANESE)
             {
                 cul = CultureInfo.CreateSpecificCulture("ja");
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja");
@@ -236,7 +236,7 @@ namespace AlvoVik
 
         private void SaveTrackerSettings(string filename)
         {
-            StreamWriter sr = null;
+            StreamWriter sw = null;
             try
             {
                 // The device is checked first, so with no device selected an existing file is
@@ -244,7 +244,7 @@ namespace AlvoVik
                 if (SelectedDevice == null)
                     return;
 
-                sr = new StreamWriter(filename);
+                sw = new StreamWriter(filename);
 
                 // Each parameter ID from 0 to 254 that the device has is written as one "ID-Value"
                 // line, which is the format LoadTrackerSettings reads.
@@ -253,10 +253,10 @@ namespace AlvoVik
                     Param_Field field = SelectedDevice.GetParamByID(i);
                     if (field == null)
                         continue;
-                    sr.WriteLine(field.ID.ToString() + "-" + field.Value);
+                    sw.WriteLine(field.ID.ToString() + "-" + field.Value);
                 }
                 // Closed here so that a failed write, which shows on closing, is reported below.
-                sr.Close();
+                sw.Close();
             }
             catch (Exception ex)
             {
@@ -264,8 +264,8 @@ namespace AlvoVik
             }
             finally
             {
-                if (sr != null)
-                    sr.Close();
+                if (sw != null)
+                    sw.Close();
             }
 
         }
@@ -284,30 +284,30 @@ namespace AlvoVik
                 {
                     // The line is split at the first '-' only, so a value that itself contains '-'
                     // (such as a negative number) is kept whole.
-                    string[] line = sr.ReadLine().Split(new char[] { '-' }, 2);
-                    if (line.Length != 2)
+                    string[] parts = sr.ReadLine().Split(new char[] { '-' }, 2);
+                    if (parts.Length != 2)
                         continue;
 
-                    // A non-numeric ID throws here. The catch below then ends the load and tells
+                    // A non-numeric id throws here. The catch below then ends the load and tells
                     // the user, so lines after it are not sent.
-                    int ID = Convert.ToInt32(line[0], 10);
+                    int id = Convert.ToInt32(parts[0], 10);
 
                     // These parameter IDs are never sent back to the device from a file.
-                    if (ID == 40
-                        || ID == 41
-                        || ID == 42
-                        || ID == 43
-                        || ID == 59
-                        || ID == 60
-                        || ID == 175
-                        || ID == 174
-                        || ID == 173
-                        || ID == 176
-                        || ID == 177
-                        || ID == 178)
+                    if (id == 40
+                        || id == 41
+                        || id == 42
+                        || id == 43
+                        || id == 59
+                        || id == 60
+                        || id == 175
+                        || id == 174
+                        || id == 173
+                        || id == 176
+                        || id == 177
+                        || id == 178)
                         continue;
 
-                    SelectedDevice.TXUpdateField(ID, line[1]);
+                    SelectedDevice.TXUpdateField(id, parts[1]);
                 }
             }
             catch (Exception ex)
@@ -389,14 +389,14 @@ namespace AlvoVik
 
         private void OnUpdateHandler(object obj, EventArgs args)
         {
-            // The scan runs once, only for a master with a node selected and cScan set to 1. The
-            // flag is then reset.
+            // The scan runs once, only for a master with a node selected and scanPending set to 1.
+            // The flag is then reset.
             if (tdevices.SelectedNode != null)
                 if (cbmaster.Checked)
-                    if (cScan == 1)
+                    if (scanPending == 1)
                     {
                         Btn_scan_Click(obj, args);
-                        cScan = 0;
+                        scanPending = 0;
                     }
 
             UpdateFieldData(false);
@@ -447,11 +447,11 @@ namespace AlvoVik
                     tdevices.SelectedNode = tdevices.Nodes[0];
             }
 
-            // type
+            // board type of the selected node
             try
             {
                 if (tdevices.SelectedNode != null)
-                    bType = tdevices.SelectedNode.Text;
+                    boardType = tdevices.SelectedNode.Text;
             }
             catch { }
         }
@@ -466,7 +466,7 @@ namespace AlvoVik
 
             // Bit i drives the check box cbopt_(i+1). Numbers with no matching control are skipped
             // by the length check.
-            for (int i = 0; i < TEST_OUTEND_EXE; i++)
+            for (int i = 0; i < 12; i++)
             {
                 if ((states & (1 << i)) == (1 << i)) st = true;
                 else st = false;
@@ -743,10 +743,10 @@ namespace AlvoVik
         {
             // The tree is full height (605) unless the device reports master mode. In that case it
             // shrinks to 36 to make room for listLoraDoubled.
-            int th = 605;
-            bool ld = false;
+            int treeHeight = 605;
+            bool showDoubledList = false;
             scanMode = 0;
-            int mstr = 0;
+            int master = 0;
 
             if (tdevices.SelectedNode != null)
             {
@@ -758,10 +758,10 @@ namespace AlvoVik
                         if (SelectedDevice.GetParamByID(218).Value == "1")
                         {
                             scanMaster_rb.Checked = true;
-                            th = 36;
-                            ld = true;
+                            treeHeight = 36;
+                            showDoubledList = true;
                             scanMode = 1;
-                            mstr = 1;
+                            master = 1;
                             // Once set here, loraMasterSeen is never cleared by this method.
                             loraMasterSeen = true;
                         }
@@ -780,11 +780,11 @@ namespace AlvoVik
                 scanMaster_rb.Checked = false;
 
             // A non-master result clears the LoRa lists and the route boxes in Update_master.
-            Update_master(mstr);
-            tdevices.Height = th;
-            listLoraDoubled.Visible = ld;
+            Update_master(master);
+            tdevices.Height = treeHeight;
+            listLoraDoubled.Visible = showDoubledList;
 
-            if (!ld)
+            if (!showDoubledList)
                 scanNone_rb.Checked = true;
 
             // Parameter 227 is sent only when the scan mode differs from the last call, or on the
@@ -817,15 +817,11 @@ namespace AlvoVik
             // and 6 maps to item 3.
             if (value < 6 || value > 9) return;
 
-            int bw = 9 - value;
-            if (!cb_lora_bw.Focused) cb_lora_bw.SelectedIndex = bw;
+            if (!cb_lora_bw.Focused) cb_lora_bw.SelectedIndex = 9 - value;
 
-            // Int32.Parse throws if var216 is not a whole number.
-            int f = Int32.Parse(var216.Text);
-            
             // The factor in var216 starts at 7, so 7 selects the first data-rate item. This needs
             // the list from Reload_lora_datarate to already be filled.
-            int dr = f - 7;
+            int dr = Int32.Parse(var216.Text) - 7;
             if (!cb_lora_datarate.Focused) cb_lora_datarate.SelectedIndex = dr;
         }
 
@@ -870,7 +866,7 @@ namespace AlvoVik
             // point; for example, 9600 becomes "9.600". A rate not in the list gives IndexOf -1,
             // which clears the selection.
             if (!cb_lora_rs485br.Focused)
-                cb_lora_rs485br.SelectedIndex = cb_lora_rs485br.Items.IndexOf(((float)baudrate / 1000d).ToString("0.000", CultureInfo.CreateSpecificCulture("en")));
+                cb_lora_rs485br.SelectedIndex = cb_lora_rs485br.Items.IndexOf((baudrate / 1000d).ToString("0.000", CultureInfo.CreateSpecificCulture("en")));
         }
 
         private void Update_hall_voltage(int hvOpt, ComboBox comboBox)
@@ -937,7 +933,7 @@ namespace AlvoVik
         }
 	
 	
-	private void Update_overvoltage_states(int value)  // Update overVoltageOcc field
+	private void Update_overvoltage_states(int value)  // Update cb_ov_occ
 	 {
 	    bool st;
             

@@ -224,9 +224,9 @@ namespace AlvoVik
                         double LSB_M2 = 0;
                         double LST_M2 = 0;
                         pos_M2 = Convert.ToDouble(SelectedDevice.GetParamByID(49).Value, CultureInfo.CreateSpecificCulture("en"));
-                        // MAX_DM is the top-limit parameter ID for motor B, paired with bottom
-                        // limit 105.
-                        LST_M2 = Convert.ToDouble(SelectedDevice.GetParamByID(MAX_DM).Value, CultureInfo.CreateSpecificCulture("en"));
+                        // 50 is the top-limit parameter ID for motor B, paired with bottom limit
+                        // 105.
+                        LST_M2 = Convert.ToDouble(SelectedDevice.GetParamByID(50).Value, CultureInfo.CreateSpecificCulture("en"));
                         LSB_M2 = Convert.ToDouble(SelectedDevice.GetParamByID(105).Value, CultureInfo.CreateSpecificCulture("en"));
 
                         if ((Math.Abs(LSB_M2 - pos_M2) >= 1) && (Math.Abs(LST_M2 - pos_M2) >= 1))
@@ -357,8 +357,7 @@ namespace AlvoVik
             Update_normally_close_endswitch(0);
             Update_system_states(0);
             Update_motor_states(0);
-            // Passes 0xff rather than 0, so the extended-state view is reset with its low 8 bits
-            // set.
+            // 0xff is the extended-state "no error" value.
             Update_motor_exstates(0xff);
             // Clearing _fwCheckedValue makes the next firmware value trigger a fresh check, even
             // if it is unchanged.
@@ -410,7 +409,7 @@ namespace AlvoVik
                 if ((speedMPrev != 0) && ((speedMPrev < (speedM * 0.9))))
                 {
                     speedMPrev = speedM;
-                    mNum = 0;
+                    sampleIndex = 0;
                 }
                 else if ((speedMPrev != 0) && ((speedMPrev * 0.9) > speedM))
                 {
@@ -420,21 +419,21 @@ namespace AlvoVik
                 {
                     // add data to table
                     speedMPrev = speedM;
-                    // If a field fails to parse, mNum is not advanced and the sample is dropped.
+                    // If a field fails to parse, sampleIndex is not advanced and the sample is dropped.
                     // speedMArray may already hold the new speed at that slot, though.
                     try
                     {
-                        speedMArray[mNum] = speedM;
-                        voltageArray[mNum] = float.Parse(var39.Text, System.Globalization.CultureInfo.InvariantCulture);
+                        speedMArray[sampleIndex] = speedM;
+                        voltageArray[sampleIndex] = float.Parse(var39.Text, System.Globalization.CultureInfo.InvariantCulture);
 
                         // motorTestLast is from the previous call, so the first samples of a move
                         // may have no current recorded (currentArray stays 0).
                         if ((motorTestLast == 1) || (motorTestLast == 2))
-                            currentArray[mNum] = float.Parse(var47.Text, System.Globalization.CultureInfo.InvariantCulture);
+                            currentArray[sampleIndex] = float.Parse(var47.Text, System.Globalization.CultureInfo.InvariantCulture);
                         else if ((motorTestLast == 3) || (motorTestLast == 4))
-                            currentArray[mNum] = float.Parse(var51.Text, System.Globalization.CultureInfo.InvariantCulture);
+                            currentArray[sampleIndex] = float.Parse(var51.Text, System.Globalization.CultureInfo.InvariantCulture);
 
-                        mNum++;
+                        sampleIndex++;
                     }
                     catch
                     {
@@ -448,7 +447,7 @@ namespace AlvoVik
 
                     // The first 0 entry ends the sum, so a zero in the middle hides the samples
                     // after it. noMeasures is left unchanged when slot 0 is empty.
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < MAX_MEASURE; i++)
                     {
                         if (speedMArray[i] == 0) break;
 
@@ -465,10 +464,10 @@ namespace AlvoVik
                         }
                     }
 
-                    logging = true;
+                    speedLogPending = true;
 
                     // At least two samples are needed before any average is shown.
-                    if ((mNum > 1) && (noMeasures > 0))
+                    if ((sampleIndex > 1) && (noMeasures > 0))
                     {
                         float speedAvgRotTmp = speedAvgTmp / noMeasures;
                         speedAvg = (float)Math.Round(speedAvgRotTmp, 1);
@@ -526,20 +525,20 @@ namespace AlvoVik
 
                     // After 16 samples the write index wraps around, and new samples overwrite the
                     // oldest.
-                    if (mNum == 16)    // row full of samples -> restart from start
+                    if (sampleIndex == MAX_MEASURE)    // row full of samples -> restart from start
                     {
-                        mNum = 0;
+                        sampleIndex = 0;
                     }
                 }
             }
             else
             {
-                // The logging flag makes sure only one row is written per move, on the first
-                // non-positive speed after sampling.
-                if (logging)
+                // The speedLogPending flag makes sure only one row is written per move, on the
+                // first non-positive speed after sampling.
+                if (speedLogPending)
                 {
-                    // add data to the image worksheet
-                    if ((mNum > 0) && (motorTestLast > 0))
+                    // write the averages to the speed logs
+                    if ((sampleIndex > 0) && (motorTestLast > 0))
                     {
                         string motorName = "";
                         switch (motorTestLast)
@@ -561,7 +560,7 @@ namespace AlvoVik
                         LogToFileSpeed(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.##}", voltageAvg) + "\t" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.####}", currentAvg) + "\t" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.##}", weight) + "\t" + motorName + "\t" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.#}", speedAvg) + "\t" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.####}", speedAvgUnit));
 
                         //reset the values
-                        logging = false;
+                        speedLogPending = false;
                         motorTestLast = 0;
 
                         // open xls file and write the data
@@ -575,11 +574,11 @@ namespace AlvoVik
                 }
 
                 /* reset speed array values */
-                mNum = 0;
+                sampleIndex = 0;
                 // Fresh arrays so that the zero-stop in the averaging loop sees empty slots.
-                speedMArray = new float[16];
-                voltageArray = new float[16];
-                currentArray = new float[16];
+                speedMArray = new float[MAX_MEASURE];
+                voltageArray = new float[MAX_MEASURE];
+                currentArray = new float[MAX_MEASURE];
                 speedMPrev = 0;
             }
         }
@@ -617,8 +616,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_opt_fields(tmpD);
+                                    Update_opt_fields(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -626,8 +624,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_motor_states(tmpD);
+                                    Update_motor_states(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -635,8 +632,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_motor_exstates(tmpD);
+                                    Update_motor_exstates(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -644,8 +640,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_system_states(tmpD);
+                                    Update_system_states(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -653,8 +648,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_speeda(tmpD);
+                                    Update_speeda(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -662,8 +656,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_speedb(tmpD);
+                                    Update_speedb(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -671,8 +664,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_normally_close_endswitch(tmpD);
+                                    Update_normally_close_endswitch(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -708,8 +700,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_lora_power(tmpD);
+                                    Update_lora_power(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -717,8 +708,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_lora_bw_datarate(tmpD);
+                                    Update_lora_bw_datarate(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -769,8 +759,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_bind(tmpD);
+                                    Update_bind(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -808,7 +797,7 @@ namespace AlvoVik
                                 try
                                 {
                                     // The 48 slots are filled once. Later updates replace the slot
-                                    // whose 1-based index is in temp[0].
+                                    // whose 1-based index is in ids[0].
                                     if (listLora.Items.Count == 0)
                                     {
                                         for (int i = 1; i <= 48; i++)
@@ -819,13 +808,13 @@ namespace AlvoVik
                                     }
                                     // Expects at least 7 '|'-separated integers. A shorter or
                                     // non-numeric value throws and leaves the list unchanged.
-                                    string[] temp = p.Value.Split('|');
-                                    string text = temp[0];
+                                    string[] ids = p.Value.Split('|');
+                                    string text = ids[0];
 
                                     // id1 & id2
-                                    if (int.Parse(temp[1]) != 0)
+                                    if (int.Parse(ids[1]) != 0)
                                     {
-                                        text = text + " - " + temp[1];
+                                        text = text + " - " + ids[1];
                                     }
 
                                     // id3-7
@@ -833,23 +822,23 @@ namespace AlvoVik
                                     {
                                         // IDs equal to the second ID are skipped as duplicates.
                                         // Only the first extra ID shown gets the "; " separator.
-                                        if ((int.Parse(temp[i]) != 0) && ( int.Parse(temp[i]) != int.Parse(temp[1])))
+                                        if ((int.Parse(ids[i]) != 0) && ( int.Parse(ids[i]) != int.Parse(ids[1])))
                                         {
                                             if (!text.Contains(";")) text += "; ";
-                                            text = text + " " + temp[i];
+                                            text = text + " " + ids[i];
                                         }
                                     }
 
                                     // set value to listLora and listLoraDoubled
                                     if (text.Contains(" - "))
                                     {
-                                        listLora.Items[int.Parse(temp[0]) - 1] = text;
-                                        listLoraDoubled.Items[int.Parse(temp[0]) - 1] = text;
+                                        listLora.Items[int.Parse(ids[0]) - 1] = text;
+                                        listLoraDoubled.Items[int.Parse(ids[0]) - 1] = text;
                                     }
                                     else
                                     {
-                                        listLora.Items[int.Parse(temp[0]) - 1] = temp[0];
-                                        listLoraDoubled.Items[int.Parse(temp[0]) - 1] = temp[0];
+                                        listLora.Items[int.Parse(ids[0]) - 1] = ids[0];
+                                        listLoraDoubled.Items[int.Parse(ids[0]) - 1] = ids[0];
                                     }
                                 }
                                 catch { }
@@ -873,8 +862,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    int tmpD = Convert.ToInt32(p.Value);
-                                    Update_motor_operation(tmpD);
+                                    Update_motor_operation(Convert.ToInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -882,8 +870,7 @@ namespace AlvoVik
                             {
                                 try
                                 {
-                                    uint tmpD = Convert.ToUInt32(p.Value);
-                                    Update_overcurrent_homing(tmpD);
+                                    Update_overcurrent_homing(Convert.ToUInt32(p.Value));
                                 }
                                 catch { }
                             }
@@ -932,7 +919,7 @@ namespace AlvoVik
                                             }
                                         }
                                         if (p.ID >= 87 && p.ID <= 89)
-                                            tt.SetToolTip((TextBox)cntrl[0], ((TextBox)cntrl[0]).Text);
+                                            tt.SetToolTip(cntrl[0], cntrl[0].Text);
 
                                         if (p.ID == 204)
                                         {
@@ -1004,8 +991,8 @@ namespace AlvoVik
         {
             if (!cb_auto.Checked)
                 return;
-            defStep++;
-            if (defStep % 100 != 0)
+            timeZoneSetCalls++;
+            if (timeZoneSetCalls % 100 != 0)
                 return;
             if (SelectedDevice == null)
                 return;
@@ -1035,12 +1022,12 @@ namespace AlvoVik
             int dstOffset = DefineOffsetDst(localzone, localTime);
             // Example: +5:30 gives 5 + 30/60 = 5.5. The offset is sent only when it differs from
             // var157.
-            float temp = localOffset.Hours + localOffset.Minutes / 60F;
+            float utcOffsetHours = localOffset.Hours + localOffset.Minutes / 60F;
 
             try
             {
-                if (temp != float.Parse(var157.Text, System.Globalization.CultureInfo.InvariantCulture))
-                    SelectedDevice.SetTimeZone(temp);
+                if (utcOffsetHours != float.Parse(var157.Text, System.Globalization.CultureInfo.InvariantCulture))
+                    SelectedDevice.SetTimeZone(utcOffsetHours);
             }
             catch
             {
@@ -1081,7 +1068,7 @@ namespace AlvoVik
             SelectedDevice.TXUpdateField(91, tmpF.ToString()); //send one field update
         }
 
-        private void Sendcopts()
+        private void SendFlagCbopts()
         {
             try
             {

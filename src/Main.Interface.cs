@@ -216,9 +216,9 @@ namespace AlvoVik
                 // Resets every scan and LoRa detection state, so each open starts a fresh device
                 // discovery.
                 monitor.convScan = 1;
-                rb_delay_access = 0;
+                selectSkipCount = 0;
                 loraMasterSeen = false;
-                cScan = 1;
+                scanPending = 1;
                 scanModePrev = -1;
 
             }
@@ -238,8 +238,8 @@ namespace AlvoVik
         {
             // While this counter is positive, tree selection events are consumed without selecting
             // a device. Each event uses up one count.
-            if (rb_delay_access > 0) {
-                rb_delay_access--;
+            if (selectSkipCount > 0) {
+                selectSkipCount--;
                 return;
             }
 
@@ -469,7 +469,7 @@ namespace AlvoVik
         {
             if (!OnlineAndSelected()) return;
 
-            Sendcopts();
+            SendFlagCbopts();
         }
 
         private void Cnormally_close_switch_Click(object sender, EventArgs e)

@@ -27,21 +27,21 @@ namespace AlvoVik
         int scanModePrev = -1;
         bool loraMasterSeen = false;
 
-        int mNum = 0; //Active motor number on motor tab
+        int sampleIndex = 0; //Write index into the speed sample arrays
 
         /// <summary>
         /// Each array holds 16 readings per quantity for the motor test.
         /// </summary>
-        float[] speedMArray = new float[16];
-        float[] voltageArray = new float[16];
-        float[] currentArray = new float[16];
+        float[] speedMArray = new float[MAX_MEASURE];
+        float[] voltageArray = new float[MAX_MEASURE];
+        float[] currentArray = new float[MAX_MEASURE];
 
         float posMAprev = 0.0f; //Previous motorA position
         float posMBprev = 0.0f; //Previous motorB position
         float speedMPrev = 0.0f; // Previous motor speed
         int motorTestLast = 0;
 
-        bool logging = false; //Logging enabled
+        bool speedLogPending = false; //Averages not yet written to the speed logs
 
         //Motor test procedure
         float speedAvg = 0.0f;
@@ -53,8 +53,8 @@ namespace AlvoVik
         string _fwCheckedValue = null;
 
         //MCX controller
-        int cScan = 0;
-        int rb_delay_access = 0;
+        int scanPending = 0;
+        int selectSkipCount = 0;
 
         //MCX test procedure
         int testMode = 0; //Mode #0 - none, #1 - low speed, #2 - max speed
@@ -97,7 +97,6 @@ namespace AlvoVik
             // made during that refresh already reaches the handlers.
             monitor.OnOpen += new SatMonitor.SatMonitor_Opened(OnOpenHandler);
             monitor.OnClose += new SatMonitor.SatMonitor_Closed(OnCloseHandler);
-            // A port error is routed like a close so that automatic connection resumes.
             monitor.OnPortError += new SatMonitor.SatMonitor_Closed(OnPortError); //Catch com-port error and return to autoconnection
             monitor.OnUpdate += new SatMonitor.SatMonitor_ParamUpdated(OnUpdateHandler);
             monitor.OnNewDevice += new SatMonitor.Device_NewDevice(OnNewDevice);
@@ -130,7 +129,7 @@ namespace AlvoVik
 
         public static string GetBoardType()
         {
-            return bType;
+            return boardType;
         }
 
         /// <summary>
@@ -439,7 +438,7 @@ namespace AlvoVik
                 // TimeZone (not TimeZoneInfo) is used, so every rule below follows the PC's
                 // current zone only.
                 TimeZone localZone = TimeZone.CurrentTimeZone;
-                DateTime dtServer;
+                DateTime deviceTime;
                 float devOffset;
                 try { 
                     // The boxes are read on the UI thread that owns them.
@@ -447,7 +446,7 @@ namespace AlvoVik
                     // Builds the device clock from the year, month, day, hour, minute and second
                     // fields, and reads the device's zone. Any empty, non-numeric or out-of-range
                     // field throws, and the round is skipped until the next poll.
-                    dtServer = new DateTime(Int32.Parse(f[0]), Int32.Parse(f[1]), Int32.Parse(f[2]), Int32.Parse(f[3]), Int32.Parse(f[4]), Int32.Parse(f[5]));
+                    deviceTime = new DateTime(Int32.Parse(f[0]), Int32.Parse(f[1]), Int32.Parse(f[2]), Int32.Parse(f[3]), Int32.Parse(f[4]), Int32.Parse(f[5]));
                     devOffset = float.Parse(f[6], CultureInfo.InvariantCulture);
                 }
                 catch {
@@ -456,12 +455,12 @@ namespace AlvoVik
                 }
                 // The device clock is read as UTC and turned into PC local time. DST is then
                 // judged at that moment, not at the PC's own time.
-                DateTime currentTime = localZone.ToLocalTime(dtServer);
+                DateTime currentTime = localZone.ToLocalTime(deviceTime);
 
                 //get utc offset
                 TimeSpan ts = localZone.GetUtcOffset(localZone.GetDaylightChanges(currentTime.Year).End.AddDays(1));
                 // Size of the DST shift in minutes, sent with the DST flag below.
-                int noffset = DefineOffsetDst(localZone, currentTime);
+                int dstOffset = DefineOffsetDst(localZone, currentTime);
 
                 //send offset since changing zone
                 float offset = ts.Hours + ts.Minutes / 60.0f;
@@ -478,7 +477,7 @@ namespace AlvoVik
                 if (isDST)
                 {
                     if (!cb_dst.Checked)
-                        SendFlagDst(noffset);
+                        SendFlagDst(dstOffset);
                 }
                 else
                 {
@@ -501,8 +500,7 @@ namespace AlvoVik
             TimeSpan d1 = localZone.GetUtcOffset(localZone.GetDaylightChanges(cTime.Year).End.AddDays(1));
             TimeSpan d2 = localZone.GetUtcOffset(localZone.GetDaylightChanges(cTime.Year).Start.AddDays(1));
 
-            int noffset = (d2 - d1).Hours * 60 + (d2 - d1).Minutes;
-            return noffset;
+            return (d2 - d1).Hours * 60 + (d2 - d1).Minutes;
         }
 
         private void Main_Load(object sender, EventArgs e)
@@ -535,9 +533,9 @@ namespace AlvoVik
                 try
                 {
                    
-                    string value1 = res_man.GetString(name, cul);
+                    string text = res_man.GetString(name, cul);
 
-                    ctrl.Controls[i].Text = res_man.GetString(name, cul);
+                    ctrl.Controls[i].Text = text;
 
                     //Replace Active text to Inactive
                     if(name.StartsWith("adv"))
@@ -545,7 +543,7 @@ namespace AlvoVik
                         Control[] ctrls = ctrl.FindForm().Controls.Find(name + "_b", true);
                         if (ctrls.Length>0)
                         {
-                            ctrls[0].Text = value1;
+                            ctrls[0].Text = text;
                         }
                         
                     }

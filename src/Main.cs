@@ -28,7 +28,7 @@ namespace AlvoVik
         /*! resource manager */
         static ResourceManager res_man;
         static CultureInfo cul;
-        static string bType;
+        static string boardType;
 
         Image imageLogo;
 
@@ -39,11 +39,11 @@ namespace AlvoVik
 
         private int baudrate_val;
 
-        enum LID { ENGLISH, GERMAN, FRENCH, JAPANESE };  //! order of the language lists and of Settings.Language
+        enum LanguageId { ENGLISH, GERMAN, FRENCH, JAPANESE };  //! order of the language lists and of Settings.Language
         int lang_current = -1;                          //! -1 so the first LanguageChange always runs
         static readonly Color EDIT_COLOR = Color.LightYellow;       //! a box being edited
         static readonly Color NORMAL_COLOR = SystemColors.Window;
-        int defStep = 0;                                //! TimeZoneSet call counter
+        int timeZoneSetCalls = 0;                                //! TimeZoneSet call counter
 
         #region testing defines
 
