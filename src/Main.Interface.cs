@@ -27,24 +27,24 @@ namespace AlvoVik
             if (!cb_ochasw.Checked) val |= 64;
             if (!cb_ochbsw.Checked) val |= 128;
             // Only 20..80 is kept. Text that is out of range, not a number or over 255 falls back
-            // to MAX_DM.
-            byte units = MAX_DM;
+            // to 50.
+            byte threshold = 50;
             try {
-                units = Convert.ToByte(tb_oc_sha.Text);
-                if(units < 20 || units > 80) units = MAX_DM;
+                threshold = Convert.ToByte(tb_oc_sha.Text);
+                if(threshold < 20 || threshold > 80) threshold = 50;
             } catch {
             }
             // Threshold A goes into byte 2; the flag bits above stay in byte 0.
-            val += units * 65536;
-            units = MAX_DM;
+            val += threshold * 65536;
+            threshold = 50;
             try {
-                units = Convert.ToByte(tb_oc_shb.Text);
-                if(units < 20 || units > 80) units = MAX_DM;
+                threshold = Convert.ToByte(tb_oc_shb.Text);
+                if(threshold < 20 || threshold > 80) threshold = 50;
             } catch {
             }
             // Threshold B goes into byte 3. At 80 this adds 1342177280, which still fits in an
             // int.
-            val += units * 16777216;
+            val += threshold * 16777216;
             SelectedDevice.TXUpdateField(229, val.ToString());
         }
 
@@ -84,7 +84,7 @@ namespace AlvoVik
 
             // Puts back the earlier port if it is still present; otherwise the index is -1 and the
             // next line falls back to the first port.
-            cmCOMPorts.SelectedItem = (string)lastSelected;
+            cmCOMPorts.SelectedItem = lastSelected;
             if (cmCOMPorts.SelectedIndex == -1) if (cmCOMPorts.Items.Count > 0) cmCOMPorts.SelectedIndex = 0;
 
             cmCOMPorts.EndUpdate();
@@ -102,19 +102,19 @@ namespace AlvoVik
                 cmLoadMotorA.Items.Clear();
                 cmLoadMotorB.Items.Clear();
 
-                string FHEXName = "";
+                string fwFamily = "";
 
                 if (SelectedDevice != null)
                 {
                     // Field 37 starts with a three-character firmware family code. A missing field
                     // or a shorter value leaves the name empty and selects the default file.
-                    try { FHEXName = SelectedDevice.GetParamByID(37).Value.Remove(3); }
+                    try { fwFamily = SelectedDevice.GetParamByID(37).Value.Remove(3); }
                     catch { }
                 }
 
                 // The 30F and 36F families read motors_unit.txt; every other family, or no
                 // selected device, reads motors.txt.
-                if (FHEXName != "" && (FHEXName == "30F" || FHEXName == "36F")) lb_load_file_dst.Text = AppDomain.CurrentDomain.BaseDirectory + "motors_unit.txt";
+                if (fwFamily != "" && (fwFamily == "30F" || fwFamily == "36F")) lb_load_file_dst.Text = AppDomain.CurrentDomain.BaseDirectory + "motors_unit.txt";
                 else lb_load_file_dst.Text = AppDomain.CurrentDomain.BaseDirectory + "motors.txt";
 
                 string[] file = File.ReadAllLines(lb_load_file_dst.Text);
@@ -130,7 +130,7 @@ namespace AlvoVik
                     string name = s.Substring(index, s.Length - index);
                     // All whitespace is removed, including spaces inside the name, so "Motor 24 V"
                     // becomes "Motor24V".
-                    name = new string(name.ToArray().Where(c => !Char.IsWhiteSpace(c)).ToArray());
+                    name = new string(name.Where(c => !Char.IsWhiteSpace(c)).ToArray());
                     motors.Add(name);
                 }
                 cmLoadMotorA.Items.AddRange(motors.ToArray());
@@ -156,7 +156,7 @@ namespace AlvoVik
                     if (s.ToLower().IndexOf("name") < 0) continue;
                     int index = s.IndexOf("=") + 1;
                     string name = s.Substring(index, s.Length - index);
-                    name = new string(name.ToArray().Where(c => !Char.IsWhiteSpace(c)).ToArray());
+                    name = new string(name.Where(c => !Char.IsWhiteSpace(c)).ToArray());
                     geometries.Add(name);
                 }
 
@@ -293,23 +293,23 @@ namespace AlvoVik
             Control ctrl = (Control)sender;
             if (e.KeyCode == Keys.Return) return;
 
-            string var = tb_parent_route.Text;
+            string parentRoute = tb_parent_route.Text;
             // Split always returns at least one element, so an empty order gives [""] and the
             // last-element index stays valid.
-            string[] all = tb_routing_order.Text.Split(' ');
+            string[] hops = tb_routing_order.Text.Split(' ');
 
             if (ctrl.Name == "tb_routing_order") {
-                if (all.Length >= 1) tb_parent_route.Text = all[all.Length - 1];
+                if (hops.Length >= 1) tb_parent_route.Text = hops[hops.Length - 1];
                 else tb_parent_route.Text = "";
             } else if (ctrl.Name == "tb_parent_route") {
-                if (var.Length > 0) {
+                if (parentRoute.Length > 0) {
                     // Replaces only the last hop. The earlier hops are kept and joined with single
                     // spaces.
-                    all[all.Length-1] = var;
+                    hops[hops.Length-1] = parentRoute;
                     string res = "";
-                    for (int i = 0; i < all.Length; i++) {
-                        res += all[i];
-                        if (i < all.Length - 1) res += " ";
+                    for (int i = 0; i < hops.Length; i++) {
+                        res += hops[i];
+                        if (i < hops.Length - 1) res += " ";
                     }
                     tb_routing_order.Text = res;
 
@@ -334,20 +334,20 @@ namespace AlvoVik
                     // node IDs.
                     byte id = (byte)(listLora.SelectedIndex + 1);
                     byte root = byte.Parse(var226.Text);                    
-                    string[] all;
+                    string[] hops;
                     // An empty order is sent as a single hop "0".
-                    if (tb_routing_order.Text.Length == 0) all = new string[] { "0" };
-                    else all = tb_routing_order.Text.Split(' ');
-                    for (int i = 0; i < all.Length; i++) {
+                    if (tb_routing_order.Text.Length == 0) hops = new string[] { "0" };
+                    else hops = tb_routing_order.Text.Split(' ');
+                    for (int i = 0; i < hops.Length; i++) {
                         // Layout: byte 3 = node ID, byte 2 = hop index, byte 1 = root, byte 0 =
                         // hop address. Example: node 3, hop 1, root 7, address 12 gives 0x0301070C
                         // = 50423564.
-                        uint res = (uint)id * 0x1000000 + (uint)i * 0x10000 + (uint)root * 0x100 + Convert.ToUInt32(all[i],10);
+                        uint res = (uint)id * 0x1000000 + (uint)i * 0x10000 + (uint)root * 0x100 + Convert.ToUInt32(hops[i],10);
                         SelectedDevice.TXUpdateField(221, res.ToString());
                         // Removes the node ID so the same hop data can be sent again for other
                         // nodes.
                         res -= (uint)id*0x1000000;
-                        if (((TextBox)sender).Name == "tb_parent_route") {
+                        if (ctrl.Name == "tb_parent_route") {
                             // After a parent-route change, every other node whose listed parent
                             // equals this root gets the same hop with its own ID. This reads items
                             // 1..48, so the LoRa list must hold at least 48 entries.
@@ -493,19 +493,19 @@ namespace AlvoVik
         {
             if (!OnlineAndSelected()) return;
 
-            int newstate = 0;
+            int dstOffset = 0;
 
             if (cb_dst.Checked)
             {
-                TimeZone TZ = TimeZone.CurrentTimeZone;
+                TimeZone localZone = TimeZone.CurrentTimeZone;
                 // The device's date fields: 178 year, 177 month, 176 day, 175 hour, 174 minute,
                 // 173 second. Non-numeric or invalid values throw here.
-                DateTime date = new DateTime(Int32.Parse(var178.Text), Int32.Parse(var177.Text), Int32.Parse(var176.Text), Int32.Parse(var175.Text), Int32.Parse(var174.Text), Int32.Parse(var173.Text));
-                DateTime universal = TZ.ToLocalTime(date);
-                newstate = DefineOffsetDst(TZ, universal);
+                DateTime deviceTime = new DateTime(Int32.Parse(var178.Text), Int32.Parse(var177.Text), Int32.Parse(var176.Text), Int32.Parse(var175.Text), Int32.Parse(var174.Text), Int32.Parse(var173.Text));
+                DateTime localTime = localZone.ToLocalTime(deviceTime);
+                dstOffset = DefineOffsetDst(localZone, localTime);
             }
 
-            SendFlagDst(newstate);
+            SendFlagDst(dstOffset);
         }
 
         private void AutoZoneDst_Click(object sender, EventArgs e)
@@ -607,8 +607,7 @@ namespace AlvoVik
         {
             if (!OnlineAndSelected()) return;
 
-            // Works through a modal dialog. The result is not used.
-            DialogResult dr = eSerial.ShowDialog(this);
+            eSerial.ShowDialog(this);
         }
 
         private void Menu_export_Click(object sender, EventArgs e)
@@ -728,10 +727,10 @@ namespace AlvoVik
         {
             if (!OnlineAndSelected()) return;
 
-            DateTime time;
-            DateTime lastSyncTime;
+            DateTime lastSync;
+            DateTime deviceClock;
 
-            time = default(DateTime);
+            lastSync = default(DateTime);
             // These families take UTC as one string in field 179 without a dialog. Every other
             // family goes through the sync dialog and fields 181..186.
             if (SelectedDevice.GetParamByID(37).Value.Remove(3) == "36F" ||
@@ -743,42 +742,42 @@ namespace AlvoVik
                 SelectedDevice.GetParamByID(37).Value.Remove(3) == "29F" ||
                 SelectedDevice.GetParamByID(37).Value.Remove(3) == "29G") {
 
-                string LastSync_value = var179.Text;
+                string lastSyncText = var179.Text;
                 // The device clock built from fields 176/177/178 175:174:173, in the same format
                 // as field 179.
-                string LastSync = var176.Text + "/" + var177.Text + "/" + var178.Text + " " + var175.Text + ":" + var174.Text + ":" + var173.Text;
+                string deviceClockText = var176.Text + "/" + var177.Text + "/" + var178.Text + " " + var175.Text + ":" + var174.Text + ":" + var173.Text;
 
                 DateTime realtime = DateTime.UtcNow;
                 // The sent time uses '/' between hour, minute and second, unlike the ':' format
                 // used to parse field 179.
                 SelectedDevice.TXUpdateField(179, realtime.Day.ToString("00") + "/" + realtime.Month.ToString("00") + "/" + realtime.Year.ToString("0000") + " " + realtime.Hour.ToString("00") + "/" + realtime.Minute.ToString("00") + "/" + realtime.Second.ToString("00"));
 
-                if (LastSync_value != "") {
+                if (lastSyncText != "") {
                     try {
-                        time = DateTime.ParseExact(LastSync_value, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+                        lastSync = DateTime.ParseExact(lastSyncText, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                     } catch {
-                        time = realtime;
+                        lastSync = realtime;
                     }
 
                     try {
-                        lastSyncTime = DateTime.ParseExact(LastSync, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+                        deviceClock = DateTime.ParseExact(deviceClockText, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                     } catch {
-                        lastSyncTime = realtime;
+                        deviceClock = realtime;
                     }
 
-                    // timestamps = seconds since the last sync. hhmmss = device clock minus last
-                    // sync time, so their difference is the drift.
-                    Int32 timestamps = (Int32)(realtime - time).TotalSeconds;
+                    // The device clock minus the last sync, against the real seconds since the last
+                    // sync: their difference is the drift.
+                    Int32 secondsSinceSync = (Int32)(realtime - lastSync).TotalSeconds;
 
-                    Int32 hhmmss = (Int32)(lastSyncTime - time).TotalSeconds;
+                    Int32 deviceSecondsSinceSync = (Int32)(deviceClock - lastSync).TotalSeconds;
 
                     // Drift is corrected only after more than 6 hours since the last sync, so a
                     // short interval does not give a large per-day value.
-                    if (timestamps > 3600 * 6) {
+                    if (secondsSinceSync > 3600 * 6) {
                         // Drift is scaled to seconds per day. Example: 172800 s elapsed and device
                         // 172790 s ahead of last sync gives (172800-172790-1)*86400/172800 = 4
                         // (integer division).
-                        int value = (timestamps - hhmmss - 1) * 24 * 3600 / timestamps;
+                        int value = (secondsSinceSync - deviceSecondsSinceSync - 1) * 24 * 3600 / secondsSinceSync;
                         if (!cbopt_9.Checked) {
                             // In hardware mode, corrections up to 40 are applied without asking;
                             // larger ones are skipped.
@@ -802,8 +801,8 @@ namespace AlvoVik
                 }
             } else {
                 if (sync.ShowSyncTime(SelectedDevice.Longitude, SelectedDevice.TimeZone) == DialogResult.OK) {
-                    string LastSync_value = var179.Text;
-                    string LastSync = var176.Text + "/" + var177.Text + "/" + var178.Text + " " + var175.Text + ":" + var174.Text + ":" + var173.Text;
+                    string lastSyncText = var179.Text;
+                    string deviceClockText = var176.Text + "/" + var177.Text + "/" + var178.Text + " " + var175.Text + ":" + var174.Text + ":" + var173.Text;
 
                     // SetDateTime returns the time that is also written to fields 181..186.
                     DateTime realtime = SelectedDevice.SetDateTime(sync.Longitude, sync.Timezone);
@@ -814,27 +813,27 @@ namespace AlvoVik
                     SelectedDevice.TXUpdateField(185, realtime.Minute.ToString("00"));
                     SelectedDevice.TXUpdateField(186, realtime.Second.ToString("00"));
 
-                    if (LastSync_value != "") {
+                    if (lastSyncText != "") {
                         try {
-                            time = DateTime.ParseExact(LastSync_value, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+                            lastSync = DateTime.ParseExact(lastSyncText, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                         } catch {
-                            time = realtime;
+                            lastSync = realtime;
                         }
 
                         try {
-                            lastSyncTime = DateTime.ParseExact(LastSync, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+                            deviceClock = DateTime.ParseExact(deviceClockText, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                         } catch {
-                            lastSyncTime = realtime;
+                            deviceClock = realtime;
                         }
 
-                        Int32 timestamps = (Int32)(realtime - time).TotalSeconds;
+                        Int32 secondsSinceSync = (Int32)(realtime - lastSync).TotalSeconds;
 
-                        Int32 hhmmss = (Int32)(lastSyncTime - time).TotalSeconds;
+                        Int32 deviceSecondsSinceSync = (Int32)(deviceClock - lastSync).TotalSeconds;
 
                         // On this path drift is corrected only after more than 24 hours, and
                         // values outside +-7200 are ignored.
-                        if (timestamps > 3600 * 24) {
-                            int value = (timestamps - hhmmss - 1) * 24 * 3600 / timestamps;
+                        if (secondsSinceSync > 3600 * 24) {
+                            int value = (secondsSinceSync - deviceSecondsSinceSync - 1) * 24 * 3600 / secondsSinceSync;
                             if (value < 7200 && value > -7200) {
                                 // Corrections of 20 or less either way are applied without a
                                 // prompt.
@@ -916,11 +915,9 @@ namespace AlvoVik
 
         private void Cb_speeda_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            int value = cb.SelectedIndex;
             // The combo index is sent as the speed code for axis A, field 187. Field 188 below is
             // axis B.
-            SelectedDevice.TXUpdateField(187, value.ToString());
+            SelectedDevice.TXUpdateField(187, ((ComboBox)sender).SelectedIndex.ToString());
             // Focus moves away, so arrow keys or the wheel do not keep changing the speed and
             // sending.
             tabControl1.Focus();
@@ -928,23 +925,21 @@ namespace AlvoVik
 
         private void Cb_speedb_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            int value = cb.SelectedIndex;
-            SelectedDevice.TXUpdateField(188, value.ToString());
+            SelectedDevice.TXUpdateField(188, ((ComboBox)sender).SelectedIndex.ToString());
             tabControl1.Focus();
         }
 
         private void Cb_m_operation_SelectedIndexChanged(object sender, EventArgs e) {
             try {
                 ComboBox cb = (ComboBox)sender;
-                string FHEXName = "";
+                string fwFamily = "";
                 if (SelectedDevice != null) {
-                    FHEXName = SelectedDevice.GetParamByID(37).Value.Remove(3);
+                    fwFamily = SelectedDevice.GetParamByID(37).Value.Remove(3);
                 }
 
                 // Families other than 36F and 29G keep a single mode bit, bit 7 of field 86: index
                 // 1 sets it, any other index clears it.
-                if (FHEXName != "36F" && FHEXName != "29G") {
+                if (fwFamily != "36F" && fwFamily != "29G") {
                     int value = int.Parse(SelectedDevice.GetParamByID(86).Value);
                     if (cb.SelectedIndex == 1) value = value | 0x80;
                     else value = value & (~(0x80));
@@ -980,13 +975,12 @@ namespace AlvoVik
 
         private void LoRaBandwidth_SelectedIndexChanged(object sender, EventArgs e)
         {            
-            int bw = ((ComboBox)sender).SelectedIndex;
             // The list order is the reverse of the code. Example: index 0 sends 9 and index 9
             // sends 0.
-            int TXbw = 9 - bw;
-            SelectedDevice.TXUpdateField(217, TXbw.ToString());
+            int bandwidthCode = 9 - ((ComboBox)sender).SelectedIndex;
+            SelectedDevice.TXUpdateField(217, bandwidthCode.ToString());
             // The data rate choices depend on the new bandwidth code.
-            Reload_lora_datarate(TXbw);
+            Reload_lora_datarate(bandwidthCode);
         }
 
         /// <summary>
