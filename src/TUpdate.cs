@@ -282,12 +282,9 @@ namespace AlvoVik
         /// </summary>
         private int TransferFirmware(string filename, string port)
         {
-            // k is the offset of the current chunk, i its payload length, save_i the step to the
-            // next chunk, and l the count of failed attempts in a row.
-            int k, i = 0, save_i = 0, l = 0;
-            int totalSize = 0;
-            byte[] array;
-            byte[] bin_array;
+            int offset, chunkLen = 0, step = 0, failures = 0;
+            byte[] fileBytes;
+            byte[] image;
             bool binary = false;
 
             System.IO.Ports.SerialPort sp = new System.IO.Ports.SerialPort();
@@ -301,17 +298,17 @@ namespace AlvoVik
                 {
                     tb_log.AppendText(strReadingFile + " " + Path.GetFileName(filename) + "..\r\n");
                     Application.DoEvents();
-                    array = new byte[(int)fs.Length];
-                    fs.Read(array, 0, array.Length);
+                    fileBytes = new byte[(int)fs.Length];
+                    fs.Read(fileBytes, 0, fileBytes.Length);
                     fs.Close();
                     // Only the .bin extension, in any letter case, is taken as raw bytes; any
                     // other file is read as text of hex digits.
                     if (filename.Substring(filename.Length - 4, 4).ToUpper() == ".BIN")
                     {
-                        bin_array = array;
+                        image = fileBytes;
                         binary = true;
                     }
-                    else bin_array = StringToByteArray(Encoding.GetEncoding(437).GetString(array));
+                    else image = StringToByteArray(Encoding.GetEncoding(437).GetString(fileBytes));
                 }
             }
             catch
@@ -353,13 +350,13 @@ namespace AlvoVik
                 Application.DoEvents();
                 // The command is '$', the byte 55, the text "reset" and a carriage return, so 8
                 // bytes are written.
-                byte[] rstcmd = new byte[100];
-                byte[] rstcmdstr = Encoding.GetEncoding(437).GetBytes("reset");
-                rstcmd[0] = Encoding.GetEncoding(437).GetBytes("$")[0];
-                rstcmd[1] = 55;// where 55,is device ID,it's important to get answer from device we sending commands to, but I expect bootloader
-                Array.Copy(rstcmdstr, 0, rstcmd, 2, rstcmdstr.Length);
-                rstcmd[rstcmdstr.Length + 2] = 13;
-                sp.Write(rstcmd, 0, rstcmdstr.Length + 3);
+                byte[] resetCmd = new byte[100];
+                byte[] resetText = Encoding.GetEncoding(437).GetBytes("reset");
+                resetCmd[0] = Encoding.GetEncoding(437).GetBytes("$")[0];
+                resetCmd[1] = 55;// 55 is the field id of the reset command
+                Array.Copy(resetText, 0, resetCmd, 2, resetText.Length);
+                resetCmd[resetText.Length + 2] = 13;
+                sp.Write(resetCmd, 0, resetText.Length + 3);
                 Thread.Sleep(70);
                 try { sp.Close(); } catch { }
                 time.Restart();
@@ -374,7 +371,7 @@ namespace AlvoVik
             tb_log.AppendText(strSending + "\r\n");
             try
             {
-                for (k = 0; k < bin_array.Length; k = k + save_i)
+                for (offset = 0; offset < image.Length; offset = offset + step)
                 {
                     if (upgrading == false) break;
                     Application.DoEvents();
@@ -382,47 +379,46 @@ namespace AlvoVik
                     {
                         // A .bin image is cut into 256-byte chunks with the remainder last. A
                         // 600-byte file goes out as 256, 256 and 88 bytes.
-                        if (bin_array.Length - k > 0x100) i = 0x100;
-                        else i = bin_array.Length - k;
-                        save_i = i;
+                        if (image.Length - offset > 0x100) chunkLen = 0x100;
+                        else chunkLen = image.Length - offset;
+                        step = chunkLen;
                     }
                     else
                     {
                         // In an .ehx image each chunk starts with a two-byte big-endian payload
                         // length, and the whole chunk including those two bytes is sent. For
-                        // example, bytes 0x01 0x00 give i = 256, so 258 bytes go out and k
-                        // advances by 258.
-                        i = (bin_array[k]) << 8 | bin_array[k + 1];
-                        save_i = i + 2;
+                        // example, bytes 0x01 0x00 give chunkLen = 256, so 258 bytes go out and
+                        // offset advances by 258.
+                        chunkLen = (image[offset]) << 8 | image[offset + 1];
+                        step = chunkLen + 2;
                     }
                     // flush garbage (like line ping for instance)
                     while (sp.BytesToRead != 0)
                     {
                         sp.ReadByte();
                     }
-                    // With k below the length this stays within 0..100; at k = 0 of a 600-byte
-                    // image it shows 0.
-                    pb_update.Value = (k + 1) * 100 / bin_array.Length;
-                    if (binary) sp.Write(bin_array, k, i);
-                    else sp.Write(bin_array, k, i + 2);
+                    // With offset below the length this stays within 0..100; at offset = 0 of a
+                    // 600-byte image it shows 0.
+                    pb_update.Value = (offset + 1) * 100 / image.Length;
+                    if (binary) sp.Write(image, offset, chunkLen);
+                    else sp.Write(image, offset, chunkLen + 2);
                     // The device answers each chunk with exactly one reply byte. If none comes
                     // within the 5000 ms read timeout, ReadByte throws and the outer catch ends
                     // the transfer with -1.
                     switch (sp.ReadByte())
                     {
                         case Error_OK:
-                            totalSize += i + 2;
-                            l = 0;
+                            failures = 0;
                             break;
                         case Error_CRC:
-                            l++;
-                            if (l < 4)
+                            failures++;
+                            if (failures < 4)
                             {
-                                // Undoing the step here cancels the k + save_i of the loop header,
-                                // so the same chunk is sent again. l counts failures in a row and
-                                // is reset by any OK reply. The fourth failure in a row aborts, so
-                                // a chunk is resent at most three times.
-                                k -= save_i;
+                                // Undoing the step here cancels the offset + step of the loop
+                                // header, so the same chunk is sent again. failures counts failures
+                                // in a row and is reset by any OK reply. The fourth failure in a
+                                // row aborts, so a chunk is resent at most three times.
+                                offset -= step;
                                 break;
                             }
                             else
@@ -434,10 +430,10 @@ namespace AlvoVik
                             }
 
                         case Error_Line:
-                            l++;
-                            if (l < 4)
+                            failures++;
+                            if (failures < 4)
                             {
-                                k -= save_i;
+                                offset -= step;
                                 break;
                             }
                             else
@@ -497,9 +493,9 @@ namespace AlvoVik
             cb_ota.Enabled = _viaConverter;
             cb_ota.Checked = (_viaConverter && _loraId >= 1 && _loraId <= 48);   // default target: the selected LoRa device when it can be flashed over the air
             cb_ota.Text = (_loraId > 0 ? "Over the air to device " + _loraId : "Over the air (via converter)");
-            string t = Main.GetBoardType();
-            if (t == null) fwfile.Filter = "Binary file|*.bin|Firmware file|*.ehx";// Board type is not found, we don't know what file to select.
-            else if (t.Substring(0, 3) == "30F" || t.Substring(0, 3) == "49A" || t.Substring(0, 3) == "57A") fwfile.Filter = "Binary file|*.bin|Firmware file|*.ehx";// PIC
+            string boardType = Main.GetBoardType();
+            if (boardType == null) fwfile.Filter = "Binary file|*.bin|Firmware file|*.ehx";// Board type is not found, we don't know what file to select.
+            else if (boardType.Substring(0, 3) == "30F" || boardType.Substring(0, 3) == "49A" || boardType.Substring(0, 3) == "57A") fwfile.Filter = "Binary file|*.bin|Firmware file|*.ehx";// PIC
             else fwfile.Filter = "Binary file|*.bin|Firmware file|*.ehx";// AVR
         }
 
