@@ -55,8 +55,8 @@ namespace AlvoVik
             cmLang.Items.Add(res_man.GetString("lang_french", cul));
             cmLang.Items.Add(res_man.GetString("lang_japanese", cul));
             // Restoring the index captured before Clear fires lang_SelectedIndexChanged again,
-            // which resets the three name boxes from the stored settings; Clear leaves the index
-            // at -1, so the saved value is needed to get the selection back.
+            // which turns names that are still defaults into the chosen language; Clear leaves the
+            // index at -1, so the saved value is needed to get the selection back.
             cmLang.SelectedIndex = c;
             btn_Cancel.Text = res_man.GetString("btn_cancel", cul);
             btn_OK.Text = res_man.GetString("btn_ok", cul);
@@ -137,7 +137,7 @@ namespace AlvoVik
             else
                 cul = CultureInfo.CreateSpecificCulture("en");
             // The base name must match the embedded resource name of the language files. Every key
-            // read below must exist there, or the ToLower calls above get a null string.
+            // read below must exist there, or the ToLower calls below get a null string.
             ResourceManager res_man = new ResourceManager("AlvoVik.Lang.lang", typeof(Main).Assembly);
             // A name in a box that equals the default name in any of the four languages, ignoring
             // case, is treated as a default and replaced by the default for the chosen culture.
