@@ -27,18 +27,18 @@ Every received frame is printed as one line, e.g. `RX id=1 field=44 value=10`.
 import argparse, fcntl, os, re, select, signal, struct, sys, termios, time, tty
 from datetime import datetime, timedelta
 
-T = []
+CRC_TABLE = []
 for i in range(256):
     c = i
     for _ in range(8):
         c = (c >> 1) ^ 0xA001 if c & 1 else c >> 1
-    T.append(c)
+    CRC_TABLE.append(c)
 
 
 def crc16(data, crc=0xFFFF):
     """Same CRC as SatMonitor.Modbus_crc: reflected poly 0xA001, init 0xFFFF; sent low byte first."""
     for b in data:
-        crc = (crc >> 8) ^ T[(crc ^ b) & 0xFF]
+        crc = (crc >> 8) ^ CRC_TABLE[(crc ^ b) & 0xFF]
     return crc
 
 
@@ -78,21 +78,21 @@ class Node:
         return self.clock().strftime('%d/%m/%Y %H:%M:%S')
 
     def reset(self):
-        a = self.dev.a
-        self.conv = a.family in ('49A', '57A')
-        self.f = {37: a.family + ('1-CONV' if self.conv else '1-SAT'), 38: a.fw, 39: '24.1',
+        args = self.dev.args
+        self.conv = args.family in ('49A', '57A')
+        self.f = {37: args.family + ('1-CONV' if self.conv else '1-SAT'), 38: args.fw, 39: '24.1',
                   46: '200', 50: '200', 53: '15', 54: '46', 56: 'y', 78: '100', 79: '0', 86: '0',
                   87: '2024', 88: '12', 89: str(1000 + self.id), 90: str(self.id), 91: '0',
                   104: '100', 105: '0', 116: '0',
                   157: '1', 172: '0', 179: getattr(self, 'f', {}).get(179) or self.stamp(), 180: '0',
                   187: '0', 188: '0', 194: '0', 195: '0', 196: '0', 200: '1', 240: '100',
                   244: '255', 245: '0'}
-        if a.family in ('36F', '29G'):
+        if args.family in ('36F', '29G'):
             self.f[225] = '0'
         if self.conv:
             self.f.update({214: '1', 215: '3', 216: '7', 217: '9', 218: '1' if self.master else '0',
                            223: '0', 227: '0'})
-        self.pos, self.dest, self.ref, self.err, self.k221 = {'A': 0.0, 'B': 0.0}, {'A': 0.0, 'B': 0.0}, {}, 0, 0
+        self.pos, self.dest, self.ref, self.err, self.route_index = {'A': 0.0, 'B': 0.0}, {'A': 0.0, 'B': 0.0}, {}, 0, 0
 
     def values(self):
         """All fields as strings, with the live ones (clock, axes, status, currents) filled in."""
@@ -111,8 +111,8 @@ class Node:
         v[136], v[204] = st, '12.5' if st & MOVEBITS else '0'
         ids = [n for n in self.dev.nodes if n != self.id and n <= 48]
         if self.conv and self.master and ids:  # LoRa node list (slots 1..48), one entry per cycle
-            v[221] = '%d|%d|0|0|0|0|0' % (ids[self.k221 % len(ids)], self.id)
-            self.k221 += 1
+            v[221] = '%d|%d|0|0|0|0|0' % (ids[self.route_index % len(ids)], self.id)
+            self.route_index += 1
         return {k: str(x) for k, x in v.items()}
 
     def move(self):
@@ -171,29 +171,29 @@ class Node:
 
 
 class Device:
-    def __init__(self, a):
-        self.a, self.link = a, a.link
-        ids = [int(x) for x in a.ids.split(',')]
+    def __init__(self, args):
+        self.args, self.link = args, args.link
+        ids = [int(x) for x in args.ids.split(',')]
         self.nodes = {}
         for i in ids:
             self.nodes[i] = Node(i, self, i == ids[0])
-        self.m, self.sl = os.openpty()
-        tty.setraw(self.m)
-        tty.setraw(self.sl)
-        os.set_blocking(self.m, False)
+        self.master_fd, self.slave_fd = os.openpty()
+        tty.setraw(self.master_fd)
+        tty.setraw(self.slave_fd)
+        os.set_blocking(self.master_fd, False)
         if os.path.islink(self.link):
             os.remove(self.link)
-        os.symlink(os.ttyname(self.sl), self.link)
+        os.symlink(os.ttyname(self.slave_fd), self.link)
         self.rx, self.last_rx, self.out, self.quiet_until, self.ota, self.sent = bytearray(), 0.0, [], 0.0, {}, 0
         self.boot, self.target = None, ids[0]
-        if a.boot:
+        if args.boot:
             self.enter_boot()
 
     def send(self, data):
         try:
-            self.sent += os.write(self.m, data)
+            self.sent += os.write(self.master_fd, data)
         except BlockingIOError:  # nobody reads the port: drop stale bytes
-            termios.tcflush(self.sl, termios.TCIFLUSH)
+            termios.tcflush(self.slave_fd, termios.TCIFLUSH)
 
     def restart(self):
         say('RESTART')
@@ -214,10 +214,10 @@ class Device:
                 del b[:8]
                 continue
             n = 0
-            if self.a.image == 'ehx':
+            if self.args.image == 'ehx':
                 if len(b) >= 2 and len(b) >= 2 + (b[0] << 8 | b[1]):
                     n = 2 + (b[0] << 8 | b[1])
-            elif self.a.image == 'bin' and len(b) >= 256:
+            elif self.args.image == 'bin' and len(b) >= 256:
                 n = 256
             elif quiet > 0.02:
                 n = len(b)
@@ -274,7 +274,7 @@ class Device:
             if b[0] != 36:
                 del b[0]
                 continue
-            if self.a.family.startswith('27B'):
+            if self.args.family.startswith('27B'):
                 e = next((k for k in range(3, len(b)) if sum(b[:k + 1]) % 256 == 0), -1)
             else:
                 e = b.find(b'\r')
@@ -351,10 +351,10 @@ class Device:
             # If the last whole cycle is still unread (port closed, or the program's 2 s wait after
             # open), drop it, so a reader always starts at a cycle start (field 255 of the first id),
             # and send this cycle at once so well over 50 bytes are waiting.
-            waiting = struct.unpack('i', fcntl.ioctl(self.sl, termios.FIONREAD, b'0000'))[0]
+            waiting = struct.unpack('i', fcntl.ioctl(self.slave_fd, termios.FIONREAD, b'0000'))[0]
             whole = waiting and waiting >= self.sent
             if whole:
-                termios.tcflush(self.sl, termios.TCIFLUSH)
+                termios.tcflush(self.slave_fd, termios.TCIFLUSH)
             self.sent = 0
             for n in self.nodes.values():
                 v = n.values()
@@ -369,15 +369,15 @@ class Device:
         say('READY ' + self.link)
         t_move = t_send = 0.0
         while True:
-            r = select.select([self.m], [], [], 0.01)[0]
+            r = select.select([self.master_fd], [], [], 0.01)[0]
             now = time.time()
             if r:
-                self.rx += os.read(self.m, 4096)
+                self.rx += os.read(self.master_fd, 4096)
                 self.last_rx = now
             stale = now - self.last_rx > 0.3
             if self.boot is not None:
                 self.bootloader(now)
-            elif self.a.mode == 'rs485':
+            elif self.args.mode == 'rs485':
                 self.parse_rs485(stale)
             else:
                 self.parse_usb(stale)
@@ -385,13 +385,13 @@ class Device:
                 t_move = now
                 for n in self.nodes.values():
                     n.move()
-            if (self.a.mode == 'usb' and self.boot is None and now >= self.quiet_until
+            if (self.args.mode == 'usb' and self.boot is None and now >= self.quiet_until
                     and now - t_send >= 0.05):
                 t_send = now
                 self.stream()
 
     def close(self):
-        if os.path.islink(self.link) and os.readlink(self.link) == os.ttyname(self.sl):
+        if os.path.islink(self.link) and os.readlink(self.link) == os.ttyname(self.slave_fd):
             os.remove(self.link)
 
 
